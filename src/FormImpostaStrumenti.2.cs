@@ -2,8 +2,6 @@ using System;
 using System.Windows.Forms;
 using CabLib;
 using System.IO.Ports;
-using CrystalDecisions.CrystalReports.Engine;
-using CrystalDecisions.Shared;
 
 namespace SolveLia
 {

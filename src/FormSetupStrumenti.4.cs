@@ -5,9 +5,7 @@ using CabLib;
 using System.Net.Sockets;
 using System.Security.Permissions;
 using ZedGraph;
-using FTPlib;
 using System.Xml.Serialization;
-using CrystalDecisions.Shared;
 
 namespace SolveLia
 {

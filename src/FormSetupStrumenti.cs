@@ -2,6 +2,7 @@ using System.Windows.Forms;
 using System.IO.Ports;
 using System.Threading;
 using ZedGraph;
+using Label = System.Windows.Forms.Label;
 
 
 namespace SolveLia

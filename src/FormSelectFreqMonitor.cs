@@ -1,0 +1,4 @@
+namespace SolveLia
+{
+    public class FormSelectFreqMonitor : System.Windows.Forms.Form { }
+}
