@@ -28,7 +28,8 @@ namespace SolveLia
 			// value holds more than one code, the last match wins, so "POR-BRA" ends as "BRA".
 			// Contains is ordinal and case-sensitive, so "ita" matches nothing. globals.Language
 			// must not be null here, or Contains throws NullReferenceException.
-			if(globals.Language.Contains("ITA"))
+			string lingua = globals.Language;
+			if(lingua.Contains("ITA"))
             {
                 // This overwrites the global with the bare three-letter code. After this method
                 // runs, every reader of globals.Language sees "ITA" rather than the longer value
@@ -36,34 +37,34 @@ namespace SolveLia
                 globals.Language = "ITA";
             }
 
-            if (globals.Language.Contains("ENG"))
+            if (lingua.Contains("ENG"))
             {
                 globals.Language = "ENG";
             }
 
-            if (globals.Language.Contains("GER"))
+            if (lingua.Contains("GER"))
             {
                 globals.Language = "GER";
             }
 
-            if (globals.Language.Contains("ESP"))
+            if (lingua.Contains("ESP"))
             {
                 globals.Language = "ESP";
             }
 
-            if (globals.Language.Contains("FRA"))
+            if (lingua.Contains("FRA"))
             {
                 globals.Language = "FRA";
             }
 
-            if (globals.Language.Contains("POR"))
+            if (lingua.Contains("POR"))
             {
                 globals.Language = "POR";
             }
 
             // BRA is tested last, so it takes precedence over any other code found in the same
             // value.
-            if (globals.Language.Contains("BRA"))
+            if (lingua.Contains("BRA"))
             {
                 globals.Language = "BRA";
             }

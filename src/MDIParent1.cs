@@ -31,7 +31,7 @@ namespace SolveLia
 
         private void MDIParent1_Load(object sender, EventArgs e)
         {
-            globals.DirectoryIni = FormSetupStrumenti.GetAppDir();
+            globals.DirectoryIni = FormSetupStrumenti.GetAppDir().TrimEnd('/', '\\') + Path.DirectorySeparatorChar;
             globals.DirectoryMonitor = globals.DirectoryIni + "Monitor";
             globals.pathFileLogging = globals.DirectoryIni + "Logging";
             globals.Language = File.ReadAllText(globals.DirectoryIni + "Lingua.txt").Trim();
