@@ -15,6 +15,8 @@ namespace SolveLia
         private MenuStrip menuStrip;
         private ToolStripMenuItem SerialeToolStripMenuItem;
         private ToolStripMenuItem RicercaToolStripMenuItem;
+        private ToolStripMenuItem SetupToolStripMenuItem;
+        private ToolStripMenuItem MonitorToolStripMenuItem;
         private ToolStripMenuItem BassaVelocitaToolStripMenuItem;
         private ToolStripMenuItem EsciToolStripMenuItem;
         private ListView listViewDispositivi;
@@ -39,6 +41,8 @@ namespace SolveLia
             this.Text = globals.StringaTesto[36];
             SerialeToolStripMenuItem.Text = globals.StringaTesto[346];
             RicercaToolStripMenuItem.Text = globals.StringaTesto[27];
+            SetupToolStripMenuItem.Text = globals.StringaTesto[333];
+            MonitorToolStripMenuItem.Text = globals.StringaTesto[334];
             EsciToolStripMenuItem.Text = globals.StringaTesto[86];
             columnCanale.Text = globals.StringaTesto[11];
             columnModello.Text = globals.StringaTesto[15];
@@ -131,6 +135,22 @@ namespace SolveLia
             return false;
         }
 
+        private void SetupToolStripMenuItem_Click(object sender, EventArgs e)
+        {
+            if (!DispositivoSelezionato()) return;
+            using (Form setup = new FormSetupStrumenti())
+                setup.ShowDialog(this);
+            AggiornaElenco();
+        }
+
+        private void MonitorToolStripMenuItem_Click(object sender, EventArgs e)
+        {
+            globals.MonitorDaMdiParent1 = true;
+            FormSelectFreqMonitor form = new FormSelectFreqMonitor();
+            form.MdiParent = this;
+            form.Show();
+        }
+
         private void BassaVelocitaToolStripMenuItem_Click(object sender, EventArgs e)
         {
             if (!DispositivoSelezionato()) return;
@@ -158,6 +178,8 @@ namespace SolveLia
             this.menuStrip = new System.Windows.Forms.MenuStrip();
             this.SerialeToolStripMenuItem = new System.Windows.Forms.ToolStripMenuItem();
             this.RicercaToolStripMenuItem = new System.Windows.Forms.ToolStripMenuItem();
+            this.SetupToolStripMenuItem = new System.Windows.Forms.ToolStripMenuItem();
+            this.MonitorToolStripMenuItem = new System.Windows.Forms.ToolStripMenuItem();
             this.BassaVelocitaToolStripMenuItem = new System.Windows.Forms.ToolStripMenuItem();
             this.EsciToolStripMenuItem = new System.Windows.Forms.ToolStripMenuItem();
             this.listViewDispositivi = new System.Windows.Forms.ListView();
@@ -173,6 +195,8 @@ namespace SolveLia
             this.menuStrip.Items.AddRange(new System.Windows.Forms.ToolStripItem[] {
             this.SerialeToolStripMenuItem,
             this.RicercaToolStripMenuItem,
+            this.SetupToolStripMenuItem,
+            this.MonitorToolStripMenuItem,
             this.BassaVelocitaToolStripMenuItem,
             this.EsciToolStripMenuItem});
             this.menuStrip.Location = new System.Drawing.Point(0, 0);
@@ -188,6 +212,16 @@ namespace SolveLia
             // 
             this.RicercaToolStripMenuItem.Name = "RicercaToolStripMenuItem";
             this.RicercaToolStripMenuItem.Click += new System.EventHandler(this.RicercaToolStripMenuItem_Click);
+            // 
+            // SetupToolStripMenuItem
+            // 
+            this.SetupToolStripMenuItem.Name = "SetupToolStripMenuItem";
+            this.SetupToolStripMenuItem.Click += new System.EventHandler(this.SetupToolStripMenuItem_Click);
+            // 
+            // MonitorToolStripMenuItem
+            // 
+            this.MonitorToolStripMenuItem.Name = "MonitorToolStripMenuItem";
+            this.MonitorToolStripMenuItem.Click += new System.EventHandler(this.MonitorToolStripMenuItem_Click);
             // 
             // BassaVelocitaToolStripMenuItem
             // 
