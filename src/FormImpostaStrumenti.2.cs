@@ -222,6 +222,7 @@ namespace SolveLia
                         // "WN000" goes out alone.
                         if (fg_output_analogica) //Impostazione tipo output analogico
                         {
+                            fg_output_analogica = false;
                             string risp = "";
                             if (radioButton_OUT_1.Checked) risp = "1";
                             else if (radioButton_OUT_2.Checked) risp = "2";

@@ -300,7 +300,7 @@ namespace SolveLia
 		private RadioButton radioButton_OUT_5;
 		private Label label_OUT_2;
 		private NumericUpDown numericUpDown_OUT_1;
-		private System.IO.Ports.SerialPort serialPort1;
+		private SerialPortMono serialPort1;
 		private Timer timer1;
 		private TextBox textBox2;
 		

@@ -138,7 +138,7 @@ namespace SolveLia
         private void SetupToolStripMenuItem_Click(object sender, EventArgs e)
         {
             if (!DispositivoSelezionato()) return;
-            using (Form setup = new FormSetupStrumenti())
+            using (Form setup = globals.tipoDiAccesso == 0 ? (Form)new FormSetupStrumenti() : new FormImpostaStrumenti())
                 setup.ShowDialog(this);
             AggiornaElenco();
         }

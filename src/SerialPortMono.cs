@@ -9,39 +9,45 @@ namespace SolveLia
     /// <summary>
     /// Mono never raises SerialPort.DataReceived: under Mono a background thread checks the port
     /// every 20 ms and raises the event when bytes are waiting. On .NET Framework it does nothing.
+    /// Mono's ReadExisting also waits for ReadTimeout when nothing is waiting, where .NET returns
+    /// "" at once: this one returns "" then too.
     /// </summary>
     public class SerialPortMono : SerialPort
     {
         private static readonly MethodInfo onDataReceived = typeof(SerialPort).GetMethod("OnDataReceived",
             BindingFlags.Instance | BindingFlags.NonPublic, null, new[] { typeof(SerialDataReceivedEventArgs) }, null);
 
-        private volatile bool chiusa = false;
-
         public SerialPortMono(IContainer container) : base(container)
         {
             if (Type.GetType("Mono.Runtime") == null) return;
-            object args = Activator.CreateInstance(typeof(SerialDataReceivedEventArgs),
-                BindingFlags.Instance | BindingFlags.NonPublic, null, new object[] { SerialData.Chars }, null);
-            Thread controllo = new Thread(() =>
-            {
-                while (!chiusa)
-                {
-                    Thread.Sleep(20);
-                    try
-                    {
-                        if (IsOpen && BytesToRead > 0) onDataReceived.Invoke(this, new[] { args });
-                    }
-                    catch { }
-                }
-            });
+            // Close() disposes the port under Mono and the program reopens it, so the thread
+            // holds the port weakly and ends once the port is collected.
+            WeakReference porta = new WeakReference(this);
+            Thread controllo = new Thread(() => Controlla(porta));
             controllo.IsBackground = true;
             controllo.Start();
         }
 
-        protected override void Dispose(bool disposing)
+        public new string ReadExisting()
         {
-            chiusa = true;
-            base.Dispose(disposing);
+            return BytesToRead == 0 ? "" : base.ReadExisting();
+        }
+
+        private static void Controlla(WeakReference riferimento)
+        {
+            object[] args = { Activator.CreateInstance(typeof(SerialDataReceivedEventArgs),
+                BindingFlags.Instance | BindingFlags.NonPublic, null, new object[] { SerialData.Chars }, null) };
+            while (true)
+            {
+                Thread.Sleep(20);
+                SerialPortMono porta = (SerialPortMono)riferimento.Target;
+                if (porta == null) return;
+                try
+                {
+                    if (porta.IsOpen && porta.BytesToRead > 0) onDataReceived.Invoke(porta, args);
+                }
+                catch { }
+            }
         }
     }
 }
