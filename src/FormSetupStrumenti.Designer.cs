@@ -1614,6 +1614,7 @@ namespace SolveLia
       this.radioButton_RL2_14.TabStop = true;
       this.radioButton_RL2_14.Text = "Energized";
       this.radioButton_RL2_14.UseVisualStyleBackColor = true;
+      this.radioButton_RL2_14.CheckedChanged += new System.EventHandler(this.radioButton_RL2_14_CheckedChanged);
       this.radioButton_RL2_15.AutoSize = true;
       this.radioButton_RL2_15.Location = new System.Drawing.Point(3, 26);
       this.radioButton_RL2_15.Name = "radioButton_RL2_15";

@@ -298,6 +298,17 @@ namespace SolveLia.Tests
         }
 
         [Fact]
+        public void SoloLoStatoInErroreDiRL2ContaComeModifica()
+        {
+            ConSetup((f, s) =>
+            {
+                C<RadioButton>(f, "radioButton_RL2_14").Checked = true;
+                Assert.Contains("A01ZWHA", Comandi(s, DialogResult.Yes, () => Scheda(f, "tabPage_RL3"), Domanda, globals.StringaTesto[43]));
+                Assert.True(Scelto(f, "radioButton_RL2_14"));
+            });
+        }
+
+        [Fact]
         public void AllaChiusuraRimetteLoStrumentoInModoNormale()
         {
             ConSetup((f, s) =>
