@@ -291,10 +291,8 @@ namespace SolveLia
 				string strcommand = "A" + ChannelInstr + "ZWL" + s1 + "\r\n";
 				risposta = InviaDato(strcommand, "&");
 	
-				Rilettura_Strumento();
 				// The text must be a whole number that fits an Int16. Otherwise the conversion
-				// throws and ZWM is not sent. The instrument is read back after the mask and again
-				// after this value.
+				// throws and ZWM is not sent. The instrument is read back after this value.
 				s1 = Conv_Dec_to_Hex(Convert.ToInt16(numericUpDown_RL3_1.Text));
 				strcommand = "A" + ChannelInstr + "ZWM" + s1 + "\r\n";
 				risposta = InviaDato(strcommand, "&");

@@ -264,6 +264,17 @@ namespace SolveLia.Tests
         }
 
         [Fact]
+        public void NuovoRitardoRL3ArrivaAlloStrumento()
+        {
+            ConSetup((f, s) =>
+            {
+                C<NumericUpDown>(f, "numericUpDown_RL3_1").Value = 25;
+                Assert.Contains("A01ZWM19", Comandi(s, DialogResult.OK, () => Clic(f, "button44_Click"), globals.StringaTesto[43]));
+                Assert.Equal("25", C<NumericUpDown>(f, "numericUpDown_RL3_1").Text);
+            });
+        }
+
+        [Fact]
         public void UsciteAnalogicheETipoDiCorrenteScritteERilette()
         {
             ConSetup((f, s) =>
