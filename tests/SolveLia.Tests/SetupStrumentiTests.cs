@@ -11,7 +11,6 @@ namespace SolveLia.Tests
     /// <summary>Issue 4: setting up an instrument in the advanced screen, FormSetupStrumenti.</summary>
     public class SetupStrumentiTests
     {
-        private static readonly string[] Nessuno = new string[0];
         private static string Domanda { get { return globals.StringaTesto[44] + "\n" + globals.StringaTesto[50]; } }
 
         /// <summary>
@@ -102,7 +101,7 @@ namespace SolveLia.Tests
         {
             ConSetup((f, s) =>
             {
-                Assert.Equal(new[] { "ZGX", "ZGB", "ZYU", "ZRAB", "ZGX", "ZGB", "ZGE", "ZRX", "ZGH", "ZG6", "ZG7", "ZG8", "ZGD", }.Select(c => "9600 A01" + c), s.Comandi());
+                Assert.Equal(new[] { "ZGX", "ZGB", "ZYU", "ZRAB", "ZGX", "ZGB", "ZGE", "ZRX", "ZGH", "ZG6", "ZG7", "ZG8", "ZGD" }.Select(c => "9600 A01" + c), s.Comandi());
                 Assert.True(C<TabControl>(f, "tabControlModello").Enabled);
                 Assert.StartsWith("HD28-SIM-R\r\nRH/T TRANSMITTER\r\n24100001\r\n", C<Label>(f, "labelInstr").Text);
                 Assert.EndsWith("\r\nInstrument 1", C<Label>(f, "labelInstr").Text);
