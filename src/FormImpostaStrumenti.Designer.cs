@@ -2714,9 +2714,8 @@ namespace SolveLia
             this.panel10.Controls.Add(this.textBox2);
             this.panel10.Location = new System.Drawing.Point(12, 590);
             this.panel10.Name = "panel10";
-            this.panel10.Size = new System.Drawing.Size(200, 100);
+            this.panel10.Size = new System.Drawing.Size(0, 0);
             this.panel10.TabIndex = 24;
-            this.panel10.Visible = false;
             // 
             // listBox1
             // 
@@ -2733,7 +2732,7 @@ namespace SolveLia
             this.textBox2.Name = "textBox2";
             this.textBox2.Size = new System.Drawing.Size(70, 20);
             this.textBox2.TabIndex = 1;
-            this.textBox2.Visible = false;
+            this.textBox2.TabStop = false;
             // 
             // FormImpostaStrumenti
             // 
