@@ -90,7 +90,7 @@ namespace SolveLia
             this.ToolStripSeparator6 = new System.Windows.Forms.ToolStripSeparator();
             this.ToolStripSeparator5 = new System.Windows.Forms.ToolStripSeparator();
             this.ToolStripSeparator7 = new System.Windows.Forms.ToolStripSeparator();
-            this.serialPort1 = new System.IO.Ports.SerialPort(this.components);
+            this.serialPort1 = new SolveLia.SerialPortMono(this.components);
             this.timer1 = new System.Windows.Forms.Timer(this.components);
             this.textBox1 = new System.Windows.Forms.TextBox();
             this.statusStrip1 = new System.Windows.Forms.StatusStrip();
@@ -1212,7 +1212,8 @@ namespace SolveLia
                     serialPort1.Open();
 
                 Dato = "A" + indice + "ZK1" + "\r";
-                string sss = serialPort1.ReadExisting();
+                // BytesToRead first: with nothing to read, Mono's ReadExisting waits instead of returning ""
+                string sss = serialPort1.BytesToRead > 0 ? serialPort1.ReadExisting() : "";
                 if (sss != "")
                 {
                     string LogRead = System.DateTime.Now.ToString();
