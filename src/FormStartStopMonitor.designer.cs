@@ -1472,6 +1472,8 @@ namespace SolveLia
                         return;
                     }
                 }
+                else
+                    InviaRichiestaDato();
             }
         }
     }
