@@ -301,6 +301,9 @@ namespace SolveLia
             zg1.AxisChange();
             zg1.Invalidate(); //aggiorna la figura
             // The chart stays hidden from loadValue until the first record has been plotted.
+            // Mono leaves a hidden control whose window was made before its form's (ZedGraphControl
+            // makes it in its constructor) outside the form: adding it again moves it in.
+            if (!zg1.Visible) { Controls.Remove(zg1); Controls.Add(zg1); }
             zg1.Visible = true;
         }
 
