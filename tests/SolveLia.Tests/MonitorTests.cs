@@ -44,10 +44,12 @@ namespace SolveLia.Tests
                                     new[] { "RH", "T", "AH", "MR", "TD", "TW" }.Select(c => (double)r[c]));
                                 Assert.Equal("C", r["UM"]);
                             }
-                            // The instrument's chart shows its latest values in the title.
+                            // The instrument's chart, inside its window, shows its latest values in the title.
                             FormMonitor grafico = grafici.Single(g => g.Text.StartsWith("n. 00" + d + " "));
-                            Assert.True(Ui.Attendi(() => Titolo(grafico).Contains("   RH= " + Registro(d).Rows.Cast<DataRow>().Last()["RH"] + "   "), 2000));
-                            Assert.Contains("   T=  " + Registro(d).Rows.Cast<DataRow>().Last()["T"] + "   ", Titolo(grafico));
+                            ZedGraph.ZedGraphControl zg1 = Ui.Campo<ZedGraph.ZedGraphControl>(grafico, "zg1");
+                            Assert.Equal(grafico.PointToScreen(System.Drawing.Point.Empty), zg1.PointToScreen(System.Drawing.Point.Empty));
+                            Assert.True(Ui.Attendi(() => zg1.GraphPane.Title.Text.Contains("   RH= " + Registro(d).Rows.Cast<DataRow>().Last()["RH"] + "   "), 2000));
+                            Assert.Contains("   T=  " + Registro(d).Rows.Cast<DataRow>().Last()["T"] + "   ", zg1.GraphPane.Title.Text);
                         }
                         Chiudi(monitor, DialogResult.No);
                     }
@@ -206,10 +208,6 @@ namespace SolveLia.Tests
             return registro;
         }
 
-        private static string Titolo(FormMonitor grafico)
-        {
-            return Ui.Campo<ZedGraph.ZedGraphControl>(grafico, "zg1").GraphPane.Title.Text;
-        }
 
         /// <summary>The names in a cabinet, sorted, as gcab -t lists them.</summary>
         private static string[] Cabinet(string percorso)
