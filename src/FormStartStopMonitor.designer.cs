@@ -20,7 +20,7 @@ namespace SolveLia
         internal ToolStripMenuItem CascadeToolStripMenuItem;
         internal ToolStripMenuItem TileVerticalToolStripMenuItem;
         internal ToolStripMenuItem TileHorizontalToolStripMenuItem;
-        private System.IO.Ports.SerialPort serialPort1;
+        private SerialPortMono serialPort1;
         private Timer timer1;
         internal ToolStripMenuItem CloseAllToolStripMenuItem;
         private TextBox textBox1;
@@ -1212,8 +1212,7 @@ namespace SolveLia
                     serialPort1.Open();
 
                 Dato = "A" + indice + "ZK1" + "\r";
-                // BytesToRead first: with nothing to read, Mono's ReadExisting waits instead of returning ""
-                string sss = serialPort1.BytesToRead > 0 ? serialPort1.ReadExisting() : "";
+                string sss = serialPort1.ReadExisting();
                 if (sss != "")
                 {
                     string LogRead = System.DateTime.Now.ToString();
