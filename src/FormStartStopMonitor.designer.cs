@@ -1166,7 +1166,9 @@ namespace SolveLia
             // InvokeRequired required compares the thread ID of the
             // calling thread to the thread ID of the creating thread.
             // If these threads are different, it returns true.
-            if (this.textBox1.InvokeRequired)
+            // The form's, not the hidden textBox1's: under Mono a hidden control has no handle
+            // and always answers false, so replies were handled off the UI thread.
+            if (this.InvokeRequired)
             {
                 try
                 {
