@@ -9,8 +9,8 @@ namespace SolveLia.Tests
     public class ImpostaStrumentiTests
     {
         /// <summary>
-        /// Opens the main window, sets the globals as the bus search leaves them for the instrument
-        /// at indirizzo and selects it, then opens the setup screen and waits for its first read.
+        /// Opens the main window, lists the instrument at indirizzo as the bus search leaves it and
+        /// selects it, then opens the setup screen and waits for its first read.
         /// </summary>
         private static void ConSchermata(int indirizzo, Action<FormImpostaStrumenti> prova)
         {
@@ -19,13 +19,7 @@ namespace SolveLia.Tests
                 using (MDIParent1 finestra = Ui.ApriProgramma())
                 {
                     globals.tipoDiAccesso = 1;
-                    Array.Clear(globals.TableCh, 0, globals.TableCh.Length);
-                    globals.TableCh[0] = indirizzo;
-                    globals.InfoInstrument[indirizzo].InstrPresent = true;
-                    globals.InfoInstrument[indirizzo].InstrChannel = "n. " + indirizzo.ToString("D3");
-                    globals.InfoInstrument[indirizzo].InstrModel = "HD28-SIM-R";
-                    Ui.Chiama(finestra, "AggiornaElenco");
-                    Ui.Campo<ListView>(finestra, "listViewDispositivi").Items[0].Selected = true;
+                    Ui.Elenca(finestra, indirizzo).Items[0].Selected = true;
                     using (FormImpostaStrumenti form = new FormImpostaStrumenti())
                     {
                         form.Show();
@@ -115,7 +109,8 @@ namespace SolveLia.Tests
                     Assert.True(Scelto(form, "radioButton1"));
                     Assert.True(Ui.Campo<GroupBox>(form, "groupBox_OUT_3").Enabled);
                 });
-                Assert.Equal(new[] { "YU", "RAB", "GB", "GX", "RX", "GH", "G6", "G7", "G8", "GD", "GE" }.Select(c => "9600 A03Z" + c), strumento.Comandi());
+                // GX and GB first are the main window's listing; the rest is the screen's opening read.
+                Assert.Equal(new[] { "GX", "GB", "YU", "RAB", "GB", "GX", "RX", "GH", "G6", "G7", "G8", "GD", "GE" }.Select(c => "9600 A03Z" + c), strumento.Comandi());
             }
         }
 

@@ -10,7 +10,7 @@ namespace SolveLia.Tests
 {
     /// <summary>
     /// Issue 6: the monitor (FormSelectFreqMonitor, FormStartStopMonitor, FormMonitor) against the
-    /// stand-in, opened as the program opens it: search, Monitor menu, the settings screen's OK.
+    /// stand-in, opened as the program opens it: the instruments listed, Monitor menu, the settings screen's OK.
     /// </summary>
     public class MonitorTests
     {
@@ -153,17 +153,17 @@ namespace SolveLia.Tests
             });
         }
 
-        /// <summary>Search, Monitor menu, instruments checked as spunte says, OK: the monitor it opens.</summary>
+        /// <summary>Instruments listed, Monitor menu, checked as spunte says, OK: the monitor it opens.</summary>
         private static FormStartStopMonitor Avvia(MDIParent1 finestra, params bool[] spunte)
         {
             Ui.Chiama(Impostazioni(finestra, spunte), "buttonOK_Click", null, EventArgs.Empty);
             return Monitor();
         }
 
-        /// <summary>Runs the main window's search, then its Monitor menu; checks the instruments listed.</summary>
+        /// <summary>Lists the instruments 1.. (one a spunta), then the Monitor menu; checks the instruments listed.</summary>
         private static FormSelectFreqMonitor Impostazioni(MDIParent1 finestra, params bool[] spunte)
         {
-            Ui.Chiama(finestra, "RicercaToolStripMenuItem_Click", null, EventArgs.Empty);
+            Ui.Elenca(finestra, Enumerable.Range(1, spunte.Length).ToArray());
             Ui.Chiama(finestra, "MonitorToolStripMenuItem_Click", null, EventArgs.Empty);
             Assert.True(globals.MonitorDaMdiParent1);
             FormSelectFreqMonitor impostazioni = finestra.MdiChildren.OfType<FormSelectFreqMonitor>().Single();

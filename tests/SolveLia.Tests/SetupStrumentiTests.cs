@@ -13,19 +13,10 @@ namespace SolveLia.Tests
     {
         private static string Domanda { get { return globals.StringaTesto[44] + "\n" + globals.StringaTesto[50]; } }
 
-        /// <summary>
-        /// Lists the stand-in at address 1 in the main window as its search does (FormDiscovery
-        /// marks it present, then LeggiDispositivi and AggiornaElenco), without polling all 250
-        /// addresses; seleziona picks it in the list.
-        /// </summary>
         private static ListView Elenca(MDIParent1 finestra, bool seleziona)
         {
-            for (int i = 1; i <= globals.MAX_CHANNEL; i++) globals.InfoInstrument[i].InstrPresent = i == 1;
-            globals.fg_seriale = true;
             globals.tipoDiAccesso = 0;
-            Ui.Chiama(finestra, "LeggiDispositivi");
-            Ui.Chiama(finestra, "AggiornaElenco");
-            ListView elenco = Ui.Campo<ListView>(finestra, "listViewDispositivi");
+            ListView elenco = Ui.Elenca(finestra, 1);
             if (seleziona) elenco.Items[0].Selected = true;
             return elenco;
         }

@@ -82,6 +82,20 @@ namespace SolveLia.Tests
             catch (TargetInvocationException e) { throw e.InnerException; }
         }
 
+        /// <summary>
+        /// Lists the instruments at indirizzi in the main window as its search leaves them
+        /// (FormDiscovery marks them present, then LeggiDispositivi and AggiornaElenco), without
+        /// polling all 250 addresses; the search itself is tested in DispositiviTests.
+        /// </summary>
+        public static ListView Elenca(MDIParent1 finestra, params int[] indirizzi)
+        {
+            for (int i = 1; i <= globals.MAX_CHANNEL; i++) globals.InfoInstrument[i].InstrPresent = Array.IndexOf(indirizzi, i) >= 0;
+            globals.fg_seriale = true;
+            Chiama(finestra, "LeggiDispositivi");
+            Chiama(finestra, "AggiornaElenco");
+            return Campo<ListView>(finestra, "listViewDispositivi");
+        }
+
         /// <summary>Opens the main window as the program does, so its Load sets up globals.</summary>
         public static MDIParent1 ApriProgramma()
         {
