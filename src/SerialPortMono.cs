@@ -10,7 +10,8 @@ namespace SolveLia
     /// Mono never raises SerialPort.DataReceived: under Mono a background thread checks the port
     /// every 20 ms and raises the event when bytes are waiting. On .NET Framework it does nothing.
     /// Mono's ReadExisting also waits for ReadTimeout when nothing is waiting, where .NET returns
-    /// "" at once: this one returns "" then too.
+    /// "" at once: this one returns "" then too. Under Mono it also adds itself to its container,
+    /// as SerialPort does on .NET, so the form's Dispose closes it.
     /// </summary>
     public class SerialPortMono : SerialPort
     {
@@ -20,6 +21,9 @@ namespace SolveLia
         public SerialPortMono(IContainer container) : base(container)
         {
             if (Type.GetType("Mono.Runtime") == null) return;
+            // Mono's SerialPort(container) leaves the port out of the container, so the form's
+            // Dispose never closed it: it is added here, as .NET does.
+            container.Add(this);
             // Close() disposes the port under Mono and the program reopens it, so the thread
             // holds the port weakly and ends once the port is collected.
             WeakReference porta = new WeakReference(this);

@@ -60,7 +60,7 @@ namespace SolveLia.Tests
         [Fact]
         public void StartSalvaInCabinetERiparteExitSenzaSalvareCancellaLaSessione()
         {
-            using (new Strumento("1", "2"))
+            using (Strumento strumento = new Strumento("1", "2"))
             {
                 Ui.Esegui(() =>
                 {
@@ -82,6 +82,8 @@ namespace SolveLia.Tests
                         Assert.Same(monitor, Monitor());
 
                         // START: Yes archives each instrument's files, then a new monitor applies the settings.
+                        Func<int> richieste = () => strumento.Comandi().Count(c => c == "9600 A02ZK1");
+                        int prima = richieste();
                         Assert.Equal(new[] { globals.StringaTesto[310], globals.StringaTesto[309] + "\n\n" + sessione },
                             Ui.Messaggi(DialogResult.Yes, () => Ui.Chiama(monitor, "StartToolStripButton_Click", null, EventArgs.Empty)));
                         Assert.True(monitor.IsDisposed);
@@ -94,7 +96,10 @@ namespace SolveLia.Tests
                         FormStartStopMonitor nuovo = Monitor();
                         Assert.NotNull(nuovo);
                         Assert.Equal(globals.InfoInstrument[2].InstrChannel, nuovo.MdiChildren.OfType<FormMonitor>().Single(f => f.Visible).Text.Substring(0, 6));
-                        Assert.True(Ui.Attendi(() => Registro(2).Rows.Count > 0, 10000));
+                        // The closed monitor's port no longer reads: every request but the last in flight is recorded.
+                        Assert.True(Ui.Attendi(() => richieste() >= prima + 6, 30000));
+                        int inviate = richieste() - prima;
+                        Assert.InRange(Registro(2).Rows.Count, inviate - 1, inviate);
                         string nuovaSessione = Sessione();
                         Assert.NotEqual(sessione, nuovaSessione);
 
