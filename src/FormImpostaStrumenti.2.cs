@@ -311,10 +311,15 @@ namespace SolveLia
                 case "G5":
                     break;
                 case "G6":
-                    // On "NOT PRESENT", no G7 is queued, so a re-read stops at this step.
+                    // On "NOT PRESENT" the probe's G7 and G8 are skipped and a re-read goes on with GD.
                     if (DatoRicevuto.Contains("NOT PRESENT"))
                     {
                         labelPrb.Text = DatoRicevuto.Substring(1);
+                        if (fg_rilettura_strumento)
+                        {
+                            fg_enable_New_request = true;
+                            listBox1.Items.Add("GD");
+                        }
                     }
                     else
                     {

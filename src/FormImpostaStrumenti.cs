@@ -370,9 +370,8 @@ namespace SolveLia
              
 
              	serialPort1.PortName = strTemp[0];
-				// The baud rate passes through ToUInt16, so a value above 65535 or one that is not
-				// numeric throws.
-				serialPort1.BaudRate = (int)System.Convert.ToUInt16(strTemp[1]);
+				// A baud rate that is not numeric throws.
+				serialPort1.BaudRate = System.Convert.ToInt32(strTemp[1]);
 				// The line is set to XON/XOFF handshake, 8 data bits, no parity and two stop bits.
 				serialPort1.Handshake = System.IO.Ports.Handshake.XOnXOff;
 				serialPort1.DataBits = 8;

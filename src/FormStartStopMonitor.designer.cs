@@ -1057,7 +1057,7 @@ namespace SolveLia
             parset[0] = parset[0].Trim();
             parset[1] = parset[1].Trim();
             serialPort1.PortName = parset[0];
-            serialPort1.BaudRate = (System.Convert.ToUInt16(parset[1]));
+            serialPort1.BaudRate = (System.Convert.ToInt32(parset[1]));
             serialPort1.Handshake = System.IO.Ports.Handshake.XOnXOff;
             serialPort1.DataBits = 8;
             serialPort1.Parity = System.IO.Ports.Parity.None;

@@ -1,11 +1,12 @@
 #!/usr/bin/env python3
 # Stand-in for the serial instruments: a pseudo-terminal that answers the bus protocol the code in src/ uses, from kept state; it is not the real device and rebuilds no firmware.
 """
-Usage: python3 stubs/instrument.py --link PATH [--addr N[:BAUD]]... [--log FILE]
+Usage: python3 stubs/instrument.py --link PATH [--addr N[:BAUD]]... [--log FILE] [--no-probe]
 
 Opens a pty, links PATH to its slave side and serves one or more instruments on it until
 SIGTERM. Each --addr adds an instrument at address N (1..250) listening at BAUD (9600 or
-57600, default 9600); with no --addr nothing answers on the line.
+57600, default 9600); with no --addr nothing answers on the line. --no-probe: the
+instruments report their probe as NOT PRESENT.
 The program's line speed is read from the pty's termios when a command is complete; an
 instrument only hears commands sent at its own speed. --log FILE appends "<baud> <command>"
 for every command received. Mono needs stubs/ptyioctl.c preloaded to open the pty.
@@ -56,6 +57,7 @@ class Instrument:
         self.outputs = [["RH", 0, 1000], ["T", -200, 800], ["Td", -400, 600]]
         self.user_cal = self.factory_cal = False
         self.probe_factory_cal, self.probe_user_cal = "12/03/2024", "20/05/2024"
+        self.probe = True
 
     # ----- derived values -------------------------------------------------------------------
     def clock(self):
@@ -98,7 +100,7 @@ class Instrument:
             "GE": self.relay_report,
             "RX": lambda: "&4-20mA/2" if self.out_4_20 else "&0-20mA/0",
             "GH": lambda: "&" + ";".join("%s;%d;%d" % tuple(o) for o in self.outputs),
-            "G6": lambda: "&PROBE-SIM;S/N 17%06d;RH+T PROBE" % self.first_addr,
+            "G6": lambda: "&PROBE-SIM;S/N 17%06d;RH+T PROBE" % self.first_addr if self.probe else "&PROBE NOT PRESENT",
             "G7": lambda: "&PROBE FIRM.VER. 01-04",
             "G8": lambda: "&F%s;U%s" % (self.probe_factory_cal, self.probe_user_cal),
             "GD": lambda: "&%s;%s" % (self.probe_factory_cal, self.probe_user_cal),
@@ -249,6 +251,7 @@ def parse_args(argv):
     p.add_argument("--addr", action="append", default=[], metavar="N[:BAUD]",
                    help="instrument address 1..250 (decimal), BAUD 9600 (default) or 57600")
     p.add_argument("--log", help="append '<baud> <command>' per command received")
+    p.add_argument("--no-probe", action="store_true", help="report the probe as NOT PRESENT")
     a = p.parse_args(argv)
     instruments = []
     for spec in a.addr:
@@ -256,6 +259,7 @@ def parse_args(argv):
         if not n.isdigit() or not 1 <= int(n) <= 250 or baud not in ("", "9600", "57600"):
             p.error("bad --addr %r (want N[:BAUD], N 1..250, BAUD 9600 or 57600)" % spec)
         instruments.append(Instrument(int(n), int(baud or 9600)))
+        instruments[-1].probe = not a.no_probe
     return a, instruments
 
 

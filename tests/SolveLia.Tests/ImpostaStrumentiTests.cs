@@ -115,6 +115,32 @@ namespace SolveLia.Tests
         }
 
         [Fact]
+        public void SenzaSondaLaLetturaProsegueEFinisce()
+        {
+            using (Strumento strumento = new Strumento("3", "--no-probe"))
+            {
+                ConSchermata(3, form => Assert.Contains("PROBE NOT PRESENT", Testo(form, "labelPrb")));
+                Assert.Equal(new[] { "GX", "GB", "YU", "RAB", "GB", "GX", "RX", "GH", "G6", "GD", "GE" }.Select(c => "9600 A03Z" + c), strumento.Comandi());
+            }
+        }
+
+        [Fact]
+        public void VelocitaDiSerialConnSopra65535()
+        {
+            using (Strumento strumento = new Strumento("3"))
+                Ui.Esegui(() =>
+                {
+                    using (MDIParent1 finestra = Ui.ApriProgramma())
+                    {
+                        Ui.Elenca(finestra, 3).Items[0].Selected = true;
+                        Strumento.ScriviConnessione(strumento.Porta, 115200);
+                        using (FormImpostaStrumenti form = new FormImpostaStrumenti())
+                            Assert.Equal(115200, Ui.Campo<System.IO.Ports.SerialPort>(form, "serialPort1").BaudRate);
+                    }
+                });
+        }
+
+        [Fact]
         public void IndirizzoNuovoELoStrumentoRispondeLi()
         {
             using (Strumento strumento = new Strumento("3"))

@@ -116,6 +116,23 @@ namespace SolveLia.Tests
         }
 
         [Fact]
+        public void IlMonitorInterrogaAllaVelocitaDiSerialConnAncheSopra65535()
+        {
+            using (Strumento strumento = new Strumento("1"))
+                Ui.Esegui(() =>
+                {
+                    using (MDIParent1 finestra = Ui.ApriProgramma())
+                    {
+                        FormSelectFreqMonitor impostazioni = Impostazioni(finestra, true);
+                        Strumento.ScriviConnessione(strumento.Porta, 115200);
+                        Ui.Chiama(impostazioni, "buttonOK_Click", null, EventArgs.Empty);
+                        Assert.True(Ui.Attendi(() => strumento.Comandi().Contains("115200 A01ZK1"), 10000));
+                        Chiudi(Monitor(), DialogResult.No);
+                    }
+                });
+        }
+
+        [Fact]
         public void OkSenzaStrumentiSpuntatiRifiuta()
         {
             using (new Strumento("1"))

@@ -14,7 +14,7 @@ namespace SolveLia.Tests
         public readonly string Porta;
         private readonly string log;
 
-        /// <param name="indirizzi">addresses as the stand-in takes them, e.g. "1", "2:57600"</param>
+        /// <param name="indirizzi">addresses as the stand-in takes them, e.g. "1", "2:57600", or its options, e.g. "--no-probe"</param>
         public Strumento(params string[] indirizzi)
         {
             string cartella = Path.Combine(Path.GetTempPath(), "solvelia-" + Guid.NewGuid().ToString("N"));
@@ -22,7 +22,7 @@ namespace SolveLia.Tests
             Porta = Path.Combine(cartella, "ttyStrumento");
             log = Path.Combine(cartella, "comandi.log");
             string argomenti = "\"" + Path.Combine(Radice(), "stubs", "instrument.py") + "\" --link \"" + Porta + "\" --log \"" + log + "\"";
-            foreach (string i in indirizzi) argomenti += " --addr " + i;
+            foreach (string i in indirizzi) argomenti += (i.StartsWith("--") ? " " : " --addr ") + i;
             ProcessStartInfo info = new ProcessStartInfo("python3", argomenti);
             info.UseShellExecute = false;
             info.RedirectStandardOutput = true;
@@ -31,10 +31,10 @@ namespace SolveLia.Tests
             ScriviConnessione(Porta);
         }
 
-        /// <summary>Writes SerialConn.txt beside the program as "port;9600".</summary>
-        public static void ScriviConnessione(string porta)
+        /// <summary>Writes SerialConn.txt beside the program as "port;9600" (or another speed).</summary>
+        public static void ScriviConnessione(string porta, int velocita = 9600)
         {
-            File.WriteAllText(Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "SerialConn.txt"), porta + ";9600\n");
+            File.WriteAllText(Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "SerialConn.txt"), porta + ";" + velocita + "\n");
         }
 
         /// <summary>Every command the instrument received so far, as "speed command".</summary>
