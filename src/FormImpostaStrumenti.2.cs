@@ -673,12 +673,16 @@ namespace SolveLia
                         }
                     }
 
-                    // A set bit checks its box. A clear bit leaves the checkbox unchanged.
+                    // A set bit checks its box and a clear bit clears it.
                     mask = Convert.ToByte("01", 16);
                     res = (byte) (Num_hex & mask);
                     if (res == Convert.ToByte("01", 16))
                     {
                         checkBox_RL3_1.Checked = true;
+                    }
+                    else
+                    {
+                        checkBox_RL3_1.Checked = false;
                     }
 
                     mask = Convert.ToByte("04", 16);
@@ -687,6 +691,10 @@ namespace SolveLia
                     {
                         checkBox_RL3_2.Checked = true;
                     }
+                    else
+                    {
+                        checkBox_RL3_2.Checked = false;
+                    }
 
                     mask = Convert.ToByte("08", 16);
                     res = (byte) (Num_hex & mask);
@@ -694,12 +702,20 @@ namespace SolveLia
                     {
                         checkBox_RL3_3.Checked = true;
                     }
+                    else
+                    {
+                        checkBox_RL3_3.Checked = false;
+                    }
 
                     mask = Convert.ToByte("10", 16);
                     res = (byte) (Num_hex & mask);
                     if (res == Convert.ToByte("10", 16))
                     {
                         checkBox_RL3_4.Checked = true;
+                    }
+                    else
+                    {
+                        checkBox_RL3_4.Checked = false;
                     }
 
                     DatoSpedito = "";

@@ -272,18 +272,21 @@ namespace SolveLia
                     }
                     andd = 1;
                     result = (byte)(src & andd);
-                    // These checks only ever set a box; a box already checked stays checked when
-                    // its bit is clear.
+                    // Each box follows its bit, so a box left checked is cleared when its bit is clear.
                     if (result == 1) { this.checkBox_RL3_1.Checked = true; }
+                    else { this.checkBox_RL3_1.Checked = false; }
                     andd = 4;
                     result = (byte)(src & andd);
                     if (result == 4) { this.checkBox_RL3_2.Checked = true; }
+                    else { this.checkBox_RL3_2.Checked = false; }
                     andd = 8;
                     result = (byte)(src & andd);
                     if (result == 8) { this.checkBox_RL3_3.Checked = true; }
+                    else { this.checkBox_RL3_3.Checked = false; }
                     andd = 0x10;
                     result = (byte)(src & andd);
                     if (result == 0x10) { this.checkBox_RL3_4.Checked = true; }
+                    else { this.checkBox_RL3_4.Checked = false; }
                 }
                 else
                 {

@@ -272,8 +272,11 @@ namespace SolveLia.Tests
                     Ui.Campo<CheckBox>(form, "checkBox_RL3_4").Checked = true;
                     Imposta(form, "numericUpDown_RL3_1", 30m);
                     Assert.Equal(new[] { globals.StringaTesto[43] }, Premi(form, "tabPage_RL3", "button_RL3_2"));
+                    // A box checked on screen whose bit the instrument has clear is cleared by the read.
+                    Ui.Campo<CheckBox>(form, "checkBox_RL3_3").Checked = true;
                     Rileggi(form);
                     Assert.True(Scelto(form, "radioButton_RL3_4"));
+                    Assert.False(Ui.Campo<CheckBox>(form, "checkBox_RL3_3").Checked);
                     Assert.True(Ui.Campo<CheckBox>(form, "checkBox_RL3_4").Checked);
                     Assert.Equal("30", Testo(form, "numericUpDown_RL3_1"));
                 });

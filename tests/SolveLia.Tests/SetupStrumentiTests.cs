@@ -250,6 +250,10 @@ namespace SolveLia.Tests
                 Assert.Equal(new[] { "A01ZYU", "A01ZWLC1" }, inviati.Take(2));
                 Assert.Contains("A01ZWMA", inviati);
                 Assert.True(Scelto(f, "radioButton_RL3_2"));
+                // Checked again and left unsaved: the reread clears it, as the instrument has its bit clear.
+                C<CheckBox>(f, "checkBox_RL3_3").Checked = true;
+                Comandi(s, DialogResult.No, () => Scheda(f, "tabPage_RL1"), Domanda);
+                Assert.False(C<CheckBox>(f, "checkBox_RL3_3").Checked);
             });
         }
 
