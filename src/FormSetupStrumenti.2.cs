@@ -80,6 +80,8 @@ namespace SolveLia
                 }
             }
 
+            // A repeated call replaces the curves of the last one instead of adding seven more.
+            pane.CurveList.Clear();
             myCurve_RL1_1 = pane.AddCurve("", list_RL1_x1, Color.Black, SymbolType.None);
             myCurve_RL1_2 = pane.AddCurve("", list_RL1_x2, Color.Red, SymbolType.None);
             myCurve_RL1_3 = pane.AddCurve("", list_RL1_x3, Color.Blue, SymbolType.None);

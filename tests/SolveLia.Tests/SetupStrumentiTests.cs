@@ -188,6 +188,7 @@ namespace SolveLia.Tests
                 Scheda(f, "tabPage_RL1");
                 C<RadioButton>(f, "radioButton_RL1_3").Checked = true;     // AH: 0..600
                 Assert.Equal(600, C<ZedGraphControl>(f, "zg_RL1").GraphPane.YAxis.Scale.Max);
+                Assert.Equal(7, C<ZedGraphControl>(f, "zg_RL1").GraphPane.CurveList.Count);
                 C<NumericUpDown>(f, "numericUpDown_RL1_1").Value = 250.5m;
                 C<NumericUpDown>(f, "numericUpDown_RL1_2").Value = 100;
                 C<NumericUpDown>(f, "numericUpDown_RL1_3").Value = 5;
@@ -218,6 +219,7 @@ namespace SolveLia.Tests
                 Scheda(f, "tabPage_RL2");
                 C<RadioButton>(f, "radioButton_RL2_4").Checked = true;     // MR: 0..2000
                 Assert.Equal(2000, C<ZedGraphControl>(f, "zg_RL2").GraphPane.YAxis.Scale.Max);
+                Assert.Equal(7, C<ZedGraphControl>(f, "zg_RL2").GraphPane.CurveList.Count);
                 C<NumericUpDown>(f, "numericUpDown_RL2_1").Value = 100;    // A below B
                 C<NumericUpDown>(f, "numericUpDown_RL2_2").Value = 500;
                 C<RadioButton>(f, "radioButton_RL2_10").Checked = true;
