@@ -198,6 +198,8 @@ namespace SolveLia
             myPane.Y2Axis.Title.IsVisible = true;//il titolo dell'asse y di destra è visibile
             myPane.Y2Axis.Title.Text = "AH - MR"; //testo grandezza sull'asse y di destra
             //impostazione del secondo asse delle ordinate a destra
+            // A rebuild replaces the RH axis added by the one before, so index 1 stays the current one.
+            while (myPane.Y2AxisList.Count > 1) myPane.Y2AxisList.RemoveAt(1);
             Y2Axis myY3 = new Y2Axis("RH"); //aggiungo un secondo asse y di destra per l'umidità relativa
             myY3.IsVisible = true;//il sotto-asse è visibile
             myPane.Y2AxisList.Add(myY3);

@@ -689,10 +689,12 @@ namespace SolveLia
 			if(!CalSaved)
 			{
             	DialogResult dialogResult = MessageBox.Show(globals.StringaTesto[100],globals.StringaTesto[101], MessageBoxButtons.YesNo,MessageBoxIcon.Warning);
-				// Answering Yes cancels the close so the user can save the calibration first.
+				// Answering Yes cancels the close so the user can save the calibration first; the
+				// instrument stays in its mode and the globals keep their values.
 				if(dialogResult == DialogResult.Yes)
 				{
 					e.Cancel = true;
+					return;
 				}
 			}
 			// Every failure here is swallowed, so a missing or busy port never blocks closing. The
