@@ -934,7 +934,7 @@ namespace SolveLia
                     globals.StringaTesto[256] = "AUX";
                     globals.StringaTesto[257] = "The new connection serial protocol was saved in the device";
 
-                    globals.StringaTesto[258] = "Guided process for the setting:\n1. Instrument address (from 1 to 250, two instruments with the same address can be accepted)\n2. UserID (instrument identification)\n3. serial protocol (select RS232 for the direct connection to the PC of a instrument, RS485 to insert the instrument in a net of more instruments).\n\nTo go on connecting the instrument to the PC with RS27 cable using COM-AUX port.\nIn without display models like HD2717Tx.0x, press the button \"PRESS TO AUX COM\" on the instrument if the led places on its side is flashing.\nat the voice Connection>> Setting.";
+                    globals.StringaTesto[258] = "Guided process for the setting:\n1. Instrument address (from 1 to 250, two instruments with the same address cannot be accepted)\n2. UserID (instrument identification)\n3. serial protocol (select RS232 for the direct connection to the PC of a instrument, RS485 to insert the instrument in a net of more instruments).\n\nTo go on connecting the instrument to the PC with RS27 cable using COM-AUX port.\nIn without display models like HD2717Tx.0x, press the button \"PRESS TO AUX COM\" on the instrument if the led places on its side is not flashing.\nIf the instrument does not connect, check the settings of the RS232 serial port at the voice Connection>> Setting.";
                     globals.StringaTesto[259] = "Going on, the serial connection is lost";
 
                     globals.StringaTesto[260] =   "Id: ";
@@ -1108,7 +1108,7 @@ namespace SolveLia
                     /* 1.0.0.35 */
                     /* Dump All */
                     globals.StringaTesto[393] = "Dump All";
-                    globals.StringaTesto[394] = "Con questa funzione è possibile scaricare tutti i dati presenti nello strumento.\nL'operazione potrebbe richiedere parecchi minuti.\n\nVuoi continuare?";
+                    globals.StringaTesto[394] = "With this function all the data in the instrument can be downloaded.\nThe operation may take several minutes.\n\nDo you want to continue?";
 
                     //VERSIONI 1.0.0.48 e 1.0.0.49
                     globals.StringaTesto[395] = "T wet";
@@ -1116,10 +1116,10 @@ namespace SolveLia
                     globals.StringaTesto[397] = "TW";
 
                     //VERSIONE 1.0.0.50
-                    globals.StringaTesto[398] = "Vuoi cancellare il file di provenienza?";
+                    globals.StringaTesto[398] = "Do you want to delete the source file?";
 
                     //VERSIONE 1.0.0.51
-                    globals.StringaTesto[399] = "Importare file da PDA?";
+                    globals.StringaTesto[399] = "Import file from PDA?";
                     #endregion
                     // Leaving the switch here keeps the English texts from being overwritten by
                     // the German branch below.
@@ -1487,7 +1487,7 @@ namespace SolveLia
 
                     globals.StringaTesto[284] = "Ordner";
                     globals.StringaTesto[285] = "Vorrichtungen suchen starten";
-                    globals.StringaTesto[286] = "Daten der Vorrichtung Nr. herunterladen ";
+                    globals.StringaTesto[286] = "Herunterladen der Daten der Vorrichtung Nr. ";
                     globals.StringaTesto[287] = "Download läuft";
                     
                     globals.StringaTesto[288] = "Vorrichtung";
@@ -2027,7 +2027,7 @@ namespace SolveLia
                     globals.StringaTesto[306] = "Plantear Gráficos";
                     globals.StringaTesto[307] = "¿Acabar la adquisición?";
                     globals.StringaTesto[308] = "¿Salvar los datos adquisidos antes que se empieze nuevo monitor?";
-                    globals.StringaTesto[309] = "Los archivos fueron salvados y no se hallan en la carpeta:";
+                    globals.StringaTesto[309] = "Los archivos fueron salvados y se hallan en la carpeta:";
                     globals.StringaTesto[310] = "¿Salvar los datos adquisidos?";
 
                     globals.StringaTesto[311] = "Dispositivo:";
@@ -2986,7 +2986,7 @@ namespace SolveLia
                     globals.StringaTesto[256] = "AUX";
                     globals.StringaTesto[257] = "O novo protocolo da conexão serial foi salvo no dispositivo";
 
-                    globals.StringaTesto[258] = "Processo guiado para a configuração:\n1. endereço da ferramenta (de 1 a 250, duas ferramentas com o mesmo endereço podem ser aceitas)\n2. ID do usuário (identificação da ferramenta)\n3. protocolo serial (selecionar RS232 para a conexão direta ao PC de uma ferramenta, RS485 para inserir a ferramenta em uma rede de mais ferramentas).\n\npara conectar uma ferramenta ao PC com o cabo RS27 usando a porta COM-AUX.\nEm modelos sem display como o HD2717Tx.0x, pressionar a tecla \"PRESS TO AUX COM\" na ferramenta se o led localizado desse lado estiver piscando.\nno comando Connection >> Setting.";
+                    globals.StringaTesto[258] = "Processo guiado para a configuração:\n1. endereço da ferramenta (de 1 a 250, duas ferramentas com o mesmo endereço não podem ser aceitas)\n2. ID do usuário (identificação da ferramenta)\n3. protocolo serial (selecionar RS232 para a conexão direta ao PC de uma ferramenta, RS485 para inserir a ferramenta em uma rede de mais ferramentas).\n\npara conectar uma ferramenta ao PC com o cabo RS27 usando a porta COM-AUX.\nEm modelos sem display como o HD2717Tx.0x, pressionar a tecla \"PRESS TO AUX COM\" na ferramenta se o led localizado desse lado não estiver piscando.\nSe a ferramenta não se conectar, verificar as configurações da porta serial RS232 no comando Connection >> Setting.";
                     globals.StringaTesto[259] = "Continuar, a conexão serial está perdida";
 
 
