@@ -95,10 +95,10 @@ namespace SolveLia
 				}
 			}
 
-			// Lists x2 to x7 are still empty here and are filled further down, so the curves must
-			// keep drawing from these same list objects.
 			// A repeated call replaces the curves of the last one instead of adding seven more.
 			myPane.CurveList.Clear();
+			// Lists x2 to x7 are still empty here and are filled further down, so the curves must
+			// keep drawing from these same list objects.
 			myCurve_RL2_1 = myPane.AddCurve("", list_RL2_x1, 
 				Color.Black, SymbolType.None);
 			myCurve_RL2_2 = myPane.AddCurve("", list_RL2_x2, 
