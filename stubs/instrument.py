@@ -26,8 +26,9 @@ import tty
 # Baud numbers of the termios speed constants (B9600 -> 9600, ...).
 BAUD_OF = {getattr(termios, n): int(n[1:]) for n in dir(termios) if re.fullmatch(r"B\d+", n)}
 
-# ZWAB codes as FormSetupStrumenti.8.cs sends them (0..7); FormImpostaStrumenti.2.cs sends 1..8
-# for the same eight intervals, so from that screen a choice comes back one step longer.
+# ZWAB codes as FormSetupStrumenti.EventiEAssegnazioni.cs sends them (0..7);
+# FormImpostaStrumenti.ElaboraDato.cs sends 1..8 for the same eight intervals, so from that screen
+# a choice comes back one step longer.
 LOG_CODES = {0: 1, 1: 2, 2: 5, 3: 10, 4: 20, 5: 60, 6: 120, 7: 240}
 # Relay source codes of ZWB/ZWG as named in the ZGE reply (6 is Tw as FormImpostaStrumenti reads it).
 RELAY_SRC = dict(enumerate(["OFF", "RH", "AH", "MR", "Td", "T", "Tw", "D2", "D3", "ON"]))
