@@ -57,7 +57,7 @@ namespace SolveLia
         private void RicercaDispositivi()
         {
             // Addresses run 1 to 250; index 0 is never used.
-            for (int i = 1; i < 251; i++)
+            for (int i = 1; i <= globals.MAX_CHANNEL; i++)
             {                
                 globals.InfoInstrument[i].InstrPresent = false;
                 globals.InfoInstrument[i].Check = false;
@@ -82,7 +82,7 @@ namespace SolveLia
             serialPort1.Open();
             Thread.Sleep(20);
             // Ricerco i dispositivi presenti:
-            for (int d = 1; d < 251; d++)
+            for (int d = 1; d <= globals.MAX_CHANNEL; d++)
             {
                 if (globals.DispositiviDaCercare[d] == false) continue;
 
