@@ -85,14 +85,14 @@ namespace SolveLia
             string adrHex = globals.SetupChannel_Hex;
             // Order matters: this reply must arrive at 57600 before ZKBL is sent; after the pauses
             // the port is reopened at 9600 for the last command.
-            string temp = InviaDato("A" + adrHex + "ZYU\r\n", "&USER CAL MODE ON");
-            temp = InviaDato("A" + adrHex + "ZKBL\r", "");
+            InviaDato("A" + adrHex + "ZYU\r\n", "&USER CAL MODE ON");
+            InviaDato("A" + adrHex + "ZKBL\r", "");
             Thread.Sleep(2000);
             serialPort1.Close();
             serialPort1.BaudRate = 9600;
             Thread.Sleep(1000);
             serialPort1.Open();
-            temp = InviaDato("A" + adrHex + "ZP0\r", "&");
+            InviaDato("A" + adrHex + "ZP0\r", "&");
         }
 
         protected override void Dispose(bool disposing)

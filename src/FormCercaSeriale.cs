@@ -66,12 +66,11 @@ namespace SolveLia
             // Stale input is dropped so ReadTo sees only the reply to this command.
             serialPort1.DiscardInBuffer();
             serialPort1.ReadTimeout = 800;
-            string strRead = "";
             serialPort1.Write(dato);
             // An empty terminator means send without waiting for any reply.
             if (chiusura != "")
             {
-                strRead = serialPort1.ReadTo(chiusura);
+                serialPort1.ReadTo(chiusura);
             }
         }
         private bool BassaVelocitaBroadcast()
