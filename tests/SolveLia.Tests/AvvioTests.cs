@@ -6,7 +6,7 @@ using Xunit;
 
 namespace SolveLia.Tests
 {
-    /// <summary>Issue 2: the start, finding the serial port, the texts, Rendezvous.</summary>
+    /// <summary>The start, finding the serial port, the texts, Rendezvous.</summary>
     public class AvvioTests
     {
         private static readonly string Lingua = Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "Lingua.txt");

@@ -4,7 +4,7 @@ using Xunit;
 
 namespace SolveLia.Tests
 {
-    /// <summary>Issue 3: searching the bus, the list of instruments, low speed.</summary>
+    /// <summary>Searching the bus, the list of instruments, low speed.</summary>
     public class DispositiviTests
     {
         [Fact]

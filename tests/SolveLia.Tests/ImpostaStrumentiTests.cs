@@ -5,7 +5,7 @@ using Xunit;
 
 namespace SolveLia.Tests
 {
-    /// <summary>Issue 5: the facilitated setup screen, FormImpostaStrumenti (started with -f).</summary>
+    /// <summary>The facilitated setup screen, FormImpostaStrumenti (started with -f).</summary>
     public class ImpostaStrumentiTests
     {
         /// <summary>

@@ -9,7 +9,7 @@ using Xunit;
 namespace SolveLia.Tests
 {
     /// <summary>
-    /// Issue 6: the monitor (FormSelectFreqMonitor, FormStartStopMonitor, FormMonitor) against the
+    /// The monitor (FormSelectFreqMonitor, FormStartStopMonitor, FormMonitor) against the
     /// stand-in, opened as the program opens it: the instruments listed, Monitor menu, the settings screen's OK.
     /// </summary>
     public class MonitorTests

@@ -8,7 +8,7 @@ using Label = System.Windows.Forms.Label;
 
 namespace SolveLia.Tests
 {
-    /// <summary>Issue 4: setting up an instrument in the advanced screen, FormSetupStrumenti.</summary>
+    /// <summary>Setting up an instrument in the advanced screen, FormSetupStrumenti.</summary>
     public class SetupStrumentiTests
     {
         private static string Domanda { get { return globals.StringaTesto[44] + "\n" + globals.StringaTesto[50]; } }
