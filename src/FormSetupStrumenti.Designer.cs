@@ -2407,27 +2407,13 @@ namespace SolveLia
       this.MenuStrip.Size = new System.Drawing.Size(909, 24);
       this.MenuStrip.TabIndex = 38;
       this.MenuStrip.Text = "MenuStrip";
-      ToolStripItemCollection fileMenuDropDownItems = this.FileMenu.DropDownItems;
-      ToolStripItem[] toolStripItemArray1 = new ToolStripItem[6];
-      int index10 = 0;
-      ToolStripMenuItem menuItem1 = this.NewToolStripMenuItem;
-      toolStripItemArray1[index10] = (ToolStripItem) menuItem1;
-      int index11 = 1;
-      ToolStripMenuItem menuItem2 = this.MonitorToolStripMenuItem;
-      toolStripItemArray1[index11] = (ToolStripItem) menuItem2;
-      int index12 = 2;
-      ToolStripMenuItem menuItem3 = this.ScaricoToolStripMenuItem;
-      toolStripItemArray1[index12] = (ToolStripItem) menuItem3;
-      int index13 = 3;
-      ToolStripMenuItem menuItem4 = this.ReportToolStripMenuItem;
-      toolStripItemArray1[index13] = (ToolStripItem) menuItem4;
-      int index14 = 4;
-      ToolStripSeparator toolStripSeparator1 = this.ToolStripSeparator4;
-      toolStripItemArray1[index14] = (ToolStripItem) toolStripSeparator1;
-      int index15 = 5;
-      ToolStripMenuItem menuItem5 = this.ExitToolStripMenuItem;
-      toolStripItemArray1[index15] = (ToolStripItem) menuItem5;
-      fileMenuDropDownItems.AddRange(toolStripItemArray1);
+      this.FileMenu.DropDownItems.AddRange(new ToolStripItem[] {
+      this.NewToolStripMenuItem,
+      this.MonitorToolStripMenuItem,
+      this.ScaricoToolStripMenuItem,
+      this.ReportToolStripMenuItem,
+      this.ToolStripSeparator4,
+      this.ExitToolStripMenuItem});
       this.FileMenu.ImageTransparentColor = System.Drawing.SystemColors.ActiveBorder;
       this.FileMenu.Name = "FileMenu";
       this.FileMenu.Size = new System.Drawing.Size(35, 20);
@@ -2450,18 +2436,10 @@ namespace SolveLia
       this.ExitToolStripMenuItem.Name = "ExitToolStripMenuItem";
       this.ExitToolStripMenuItem.Size = new System.Drawing.Size(115, 22);
       this.ExitToolStripMenuItem.Text = "E&xit";
-      ToolStripItemCollection connessioneDropDownItems = this.ConnessioneToolStripMenuItem.DropDownItems;
-      ToolStripItem[] toolStripItemArray2 = new ToolStripItem[3];
-      int index16 = 0;
-      ToolStripMenuItem menuItem6 = this.ImpostazioniToolStripMenuItem;
-      toolStripItemArray2[index16] = (ToolStripItem) menuItem6;
-      int index17 = 1;
-      ToolStripMenuItem menuItem7 = this.ConnettiToolStripMenuItem;
-      toolStripItemArray2[index17] = (ToolStripItem) menuItem7;
-      int index18 = 2;
-      ToolStripMenuItem menuItem8 = this.DisconnettiToolStripMenuItem;
-      toolStripItemArray2[index18] = (ToolStripItem) menuItem8;
-      connessioneDropDownItems.AddRange(toolStripItemArray2);
+      this.ConnessioneToolStripMenuItem.DropDownItems.AddRange(new ToolStripItem[] {
+      this.ImpostazioniToolStripMenuItem,
+      this.ConnettiToolStripMenuItem,
+      this.DisconnettiToolStripMenuItem});
       this.ConnessioneToolStripMenuItem.Name = "ConnessioneToolStripMenuItem";
       this.ConnessioneToolStripMenuItem.Size = new System.Drawing.Size(80, 20);
       this.ConnessioneToolStripMenuItem.Text = "Connessione";
@@ -2477,15 +2455,9 @@ namespace SolveLia
       this.DisconnettiToolStripMenuItem.Name = "DisconnettiToolStripMenuItem";
       this.DisconnettiToolStripMenuItem.Size = new System.Drawing.Size(132, 22);
       this.DisconnettiToolStripMenuItem.Text = "disconnetti";
-      ToolStripItemCollection utenteDropDownItems = this.Attivita_AbbigliamentoToolMenu.DropDownItems;
-      ToolStripItem[] toolStripItemArray3 = new ToolStripItem[2];
-      int index19 = 0;
-      ToolStripMenuItem menuItem9 = this.AttivitaToolStripMenuItem;
-      toolStripItemArray3[index19] = (ToolStripItem) menuItem9;
-      int index20 = 1;
-      ToolStripMenuItem menuItem10 = this.CartellaDiLavoroToolStripMenuItem;
-      toolStripItemArray3[index20] = (ToolStripItem) menuItem10;
-      utenteDropDownItems.AddRange(toolStripItemArray3);
+      this.Attivita_AbbigliamentoToolMenu.DropDownItems.AddRange(new ToolStripItem[] {
+      this.AttivitaToolStripMenuItem,
+      this.CartellaDiLavoroToolStripMenuItem});
       this.Attivita_AbbigliamentoToolMenu.Name = "Attivita_AbbigliamentoToolMenu";
       this.Attivita_AbbigliamentoToolMenu.Size = new System.Drawing.Size(52, 20);
       this.Attivita_AbbigliamentoToolMenu.Text = "Utente";
@@ -2495,30 +2467,14 @@ namespace SolveLia
       this.CartellaDiLavoroToolStripMenuItem.Name = "CartellaDiLavoroToolStripMenuItem";
       this.CartellaDiLavoroToolStripMenuItem.Size = new System.Drawing.Size(155, 22);
       this.CartellaDiLavoroToolStripMenuItem.Text = "Cartella di lavoro";
-      ToolStripItemCollection settingsDropDownItems = this.ToolsMenu.DropDownItems;
-      ToolStripItem[] toolStripItemArray4 = new ToolStripItem[7];
-      int index21 = 0;
-      ToolStripMenuItem menuItem11 = this.CalcolToolStripMenuItem;
-      toolStripItemArray4[index21] = (ToolStripItem) menuItem11;
-      int index22 = 1;
-      ToolStripSeparator toolStripSeparator2 = this.ToolStripSeparator2;
-      toolStripItemArray4[index22] = (ToolStripItem) toolStripSeparator2;
-      int index23 = 2;
-      ToolStripMenuItem menuItem12 = this.ConfigToolStripMenuItem;
-      toolStripItemArray4[index23] = (ToolStripItem) menuItem12;
-      int index24 = 3;
-      ToolStripMenuItem menuItem13 = this.ClockToolStripMenuItem1;
-      toolStripItemArray4[index24] = (ToolStripItem) menuItem13;
-      int index25 = 4;
-      ToolStripMenuItem menuItem14 = this.InfoStrumentoToolStripMenuItem;
-      toolStripItemArray4[index25] = (ToolStripItem) menuItem14;
-      int index26 = 5;
-      ToolStripMenuItem menuItem15 = this.AggFirmwToolStripMenuItem;
-      toolStripItemArray4[index26] = (ToolStripItem) menuItem15;
-      int index27 = 6;
-      ToolStripMenuItem menuItem16 = this.AggSoftwToolStripMenuItem;
-      toolStripItemArray4[index27] = (ToolStripItem) menuItem16;
-      settingsDropDownItems.AddRange(toolStripItemArray4);
+      this.ToolsMenu.DropDownItems.AddRange(new ToolStripItem[] {
+      this.CalcolToolStripMenuItem,
+      this.ToolStripSeparator2,
+      this.ConfigToolStripMenuItem,
+      this.ClockToolStripMenuItem1,
+      this.InfoStrumentoToolStripMenuItem,
+      this.AggFirmwToolStripMenuItem,
+      this.AggSoftwToolStripMenuItem});
       this.ToolsMenu.Name = "ToolsMenu";
       this.ToolsMenu.Size = new System.Drawing.Size(64, 20);
       this.ToolsMenu.Text = "strumenti";
@@ -2542,24 +2498,12 @@ namespace SolveLia
       this.AggSoftwToolStripMenuItem.Name = "AggSoftwToolStripMenuItem";
       this.AggSoftwToolStripMenuItem.Size = new System.Drawing.Size(162, 22);
       this.AggSoftwToolStripMenuItem.Text = "agg. softw.";
-      ToolStripItemCollection viewMenuDropDownItems = this.ViewMenu.DropDownItems;
-      ToolStripItem[] toolStripItemArray5 = new ToolStripItem[5];
-      int index28 = 0;
-      ToolStripMenuItem menuItem17 = this.ToolBarToolStripMenuItem;
-      toolStripItemArray5[index28] = (ToolStripItem) menuItem17;
-      int index29 = 1;
-      ToolStripMenuItem menuItem18 = this.StatusBarToolStripMenuItem;
-      toolStripItemArray5[index29] = (ToolStripItem) menuItem18;
-      int index30 = 2;
-      ToolStripMenuItem menuItem19 = this.TreeviewToolStripMenuItem;
-      toolStripItemArray5[index30] = (ToolStripItem) menuItem19;
-      int index31 = 3;
-      ToolStripMenuItem menuItem20 = this.DettagliToolStripMenuItem;
-      toolStripItemArray5[index31] = (ToolStripItem) menuItem20;
-      int index32 = 4;
-      ToolStripMenuItem menuItem21 = this.IconeToolStripMenuItem;
-      toolStripItemArray5[index32] = (ToolStripItem) menuItem21;
-      viewMenuDropDownItems.AddRange(toolStripItemArray5);
+      this.ViewMenu.DropDownItems.AddRange(new ToolStripItem[] {
+      this.ToolBarToolStripMenuItem,
+      this.StatusBarToolStripMenuItem,
+      this.TreeviewToolStripMenuItem,
+      this.DettagliToolStripMenuItem,
+      this.IconeToolStripMenuItem});
       this.ViewMenu.Name = "ViewMenu";
       this.ViewMenu.Size = new System.Drawing.Size(41, 20);
       this.ViewMenu.Text = "&View";
@@ -2591,30 +2535,14 @@ namespace SolveLia
       this.IconeToolStripMenuItem.Name = "IconeToolStripMenuItem";
       this.IconeToolStripMenuItem.Size = new System.Drawing.Size(124, 22);
       this.IconeToolStripMenuItem.Text = "icone";
-      ToolStripItemCollection helpMenuDropDownItems = this.HelpMenu.DropDownItems;
-      ToolStripItem[] toolStripItemArray6 = new ToolStripItem[7];
-      int index33 = 0;
-      ToolStripMenuItem menuItem22 = this.ContentsToolStripMenuItem;
-      toolStripItemArray6[index33] = (ToolStripItem) menuItem22;
-      int index34 = 1;
-      ToolStripMenuItem menuItem23 = this.LicenzaToolStripMenuItem;
-      toolStripItemArray6[index34] = (ToolStripItem) menuItem23;
-      int index35 = 2;
-      ToolStripSeparator toolStripSeparator3 = this.ToolStripSeparator3;
-      toolStripItemArray6[index35] = (ToolStripItem) toolStripSeparator3;
-      int index36 = 3;
-      ToolStripMenuItem menuItem24 = this.RichiestaLicenzeProdToolStripMenuItem;
-      toolStripItemArray6[index36] = (ToolStripItem) menuItem24;
-      int index37 = 4;
-      ToolStripMenuItem menuItem25 = this.AttivazioneToolStripMenuItem;
-      toolStripItemArray6[index37] = (ToolStripItem) menuItem25;
-      int index38 = 5;
-      ToolStripSeparator toolStripSeparator4 = this.ToolStripSeparator8;
-      toolStripItemArray6[index38] = (ToolStripItem) toolStripSeparator4;
-      int index39 = 6;
-      ToolStripMenuItem menuItem26 = this.AboutToolStripMenuItem;
-      toolStripItemArray6[index39] = (ToolStripItem) menuItem26;
-      helpMenuDropDownItems.AddRange(toolStripItemArray6);
+      this.HelpMenu.DropDownItems.AddRange(new ToolStripItem[] {
+      this.ContentsToolStripMenuItem,
+      this.LicenzaToolStripMenuItem,
+      this.ToolStripSeparator3,
+      this.RichiestaLicenzeProdToolStripMenuItem,
+      this.AttivazioneToolStripMenuItem,
+      this.ToolStripSeparator8,
+      this.AboutToolStripMenuItem});
       this.HelpMenu.Name = "HelpMenu";
       this.HelpMenu.Size = new System.Drawing.Size(40, 20);
       this.HelpMenu.Text = "&Help";
