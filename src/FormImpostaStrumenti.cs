@@ -428,7 +428,7 @@ namespace SolveLia
 		 	//valore decimale
 		 	dat = System.Convert.ToInt32(dat.ToString().Substring(2));
 		 	//converto
-		 	a = System.Convert.ToString(dat.ToString("X"));
+		 	a = dat.ToString("X");
 		 	// Only the last two digits of the year are kept before the hex conversion, so 2024
 		 	// becomes 24, which is "18". This assumes a four-digit year.
 		 	stringatmp += controllo_stringa(a);
@@ -438,7 +438,7 @@ namespace SolveLia
 		 	//valore decimale
 		 	dat = System.Convert.ToInt32(dat.ToString());
 		 	//converto
-		 	a = System.Convert.ToString(dat.ToString("X"));
+		 	a = dat.ToString("X");
 		 	// Month 12 formats as "C" and is padded to "0C", so every field stays two characters
 		 	// wide and the fixed positions read by ScompattaData and ScompattaOra still line up.
 		 	stringatmp += controllo_stringa(a);
@@ -448,7 +448,7 @@ namespace SolveLia
 		 	//valore decimale
 		 	dat = System.Convert.ToInt32(dat.ToString());
 		 	//converto
-		 	a= System.Convert.ToString(dat.ToString("X"));
+		 	a= dat.ToString("X");
 		 	stringatmp += controllo_stringa(a);
 			
            //imposto l'orario
@@ -457,19 +457,19 @@ namespace SolveLia
            //estraggo ore
 		 	dat = Fstl.Hour;
 		 dat = System.Convert.ToInt32(dat.ToString());
-		 a = System.Convert.ToString(dat.ToString("X"));
+		 a = dat.ToString("X");
 		 stringatmp += controllo_stringa(a);
 		 
 		  //estraggo minuti
 		 dat = Fstl.Minute;
 		 dat = System.Convert.ToInt32(dat.ToString());
-		 a = System.Convert.ToString(dat.ToString("X"));
+		 a = dat.ToString("X");
 		 stringatmp += controllo_stringa(a);
 		 	
 		  //estraggo secondi
 		 dat = Fstl.Second;
 		 dat = System.Convert.ToInt32(dat.ToString());
-		 a = System.Convert.ToString(dat.ToString("X"));
+		 a = dat.ToString("X");
 		 stringatmp += controllo_stringa(a);
 		 	
 		 	
