@@ -233,8 +233,7 @@ namespace SolveLia
 		/// </summary>
 		private int Conv_Hex_to_Dec(string hexValue)
 		{
-			int decValue = Int32.Parse(hexValue, System.Globalization.NumberStyles.HexNumber);
-			return(decValue);
+			return Int32.Parse(hexValue, System.Globalization.NumberStyles.HexNumber);
 		}
 
 		/// <summary>
@@ -782,8 +781,7 @@ namespace SolveLia
 		/// </summary>
 		private string Conv_Dec_to_Hex(int decValue)
 		{
-			string hexValue = decValue.ToString("X");
-			return(hexValue);
+			return decValue.ToString("X");
 		}
 
 		protected override void Dispose( bool disposing )

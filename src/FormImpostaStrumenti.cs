@@ -508,8 +508,7 @@ namespace SolveLia
 			FormatoD.giorno = FormatoD.giorno + controllo_stringa(d);
 			
 			//visualizzo la data
-			string text = FormatoD.giorno + "/" + FormatoD.mese + "/" + FormatoD.anno;
-			return text;
+			return FormatoD.giorno + "/" + FormatoD.mese + "/" + FormatoD.anno;
 		}
 		
 		/// <summary>
