@@ -1116,8 +1116,7 @@ namespace SolveLia
                         temp_mask = (byte) (temp_mask & OR_MASK);
                     }
 
-                    String Mask = "";
-                    Mask = temp_mask.ToString("X");
+                    String Mask = temp_mask.ToString("X");
                     DatoSpedito = "";
                     DatoRicevuto = "";
                     fg_enable_New_request = true;
@@ -1214,7 +1213,6 @@ namespace SolveLia
                         temp_mask = (byte) (temp_mask & OR_MASK);
                     }
 
-                    Mask = "";
                     Mask = temp_mask.ToString("X");
                     DatoSpedito = "";
                     DatoRicevuto = "";
