@@ -221,7 +221,7 @@ namespace SolveLia
 		{
 			comboBox_Channel.Items.Clear();
 			// Only addresses 1 to 250 are offered.
-			for(int i = 1; i<251; i++)
+			for(int i = 1; i<=globals.MAX_CHANNEL; i++)
 			{
 				if(LinearSearch(i, globals.TableCh)==-1)
 					comboBox_Channel.Items.Add(i);
