@@ -413,18 +413,15 @@ namespace SolveLia
 		private string FormattazioneOrologio()
 		{
 			//imposto rtc
-			DateTime Fstl;
+			DateTime dataOra;
 			string a;
 			
-			Fstl = dateTimePickerDate.Value;
+			dataOra = dateTimePickerDate.Value;
 			
 			string stringatmp = "";
 			
-			string text = DateTime.Now.ToString("MM/dd/yy hh:mm:ss");
-
-			
 			//estraggo anno
-			int dat = Fstl.Year;
+			int dat = dataOra.Year;
 		 	//valore decimale
 		 	dat = System.Convert.ToInt32(dat.ToString().Substring(2));
 		 	//converto
@@ -434,9 +431,7 @@ namespace SolveLia
 		 	stringatmp += controllo_stringa(a);
 			
 		 	//estraggo mese
-  			dat = Fstl.Month;
-		 	//valore decimale
-		 	dat = System.Convert.ToInt32(dat.ToString());
+  			dat = dataOra.Month;
 		 	//converto
 		 	a = dat.ToString("X");
 		 	// Month 12 formats as "C" and is padded to "0C", so every field stays two characters
@@ -444,31 +439,26 @@ namespace SolveLia
 		 	stringatmp += controllo_stringa(a);
 			 	
            //estraggo giorno
-		 	dat= Fstl.Day;
-		 	//valore decimale
-		 	dat = System.Convert.ToInt32(dat.ToString());
+		 	dat= dataOra.Day;
 		 	//converto
 		 	a= dat.ToString("X");
 		 	stringatmp += controllo_stringa(a);
 			
            //imposto l'orario
-           Fstl = dateTimePickerTime.Value;
+           dataOra = dateTimePickerTime.Value;
 
            //estraggo ore
-		 	dat = Fstl.Hour;
-		 dat = System.Convert.ToInt32(dat.ToString());
+		 	dat = dataOra.Hour;
 		 a = dat.ToString("X");
 		 stringatmp += controllo_stringa(a);
 		 
 		  //estraggo minuti
-		 dat = Fstl.Minute;
-		 dat = System.Convert.ToInt32(dat.ToString());
+		 dat = dataOra.Minute;
 		 a = dat.ToString("X");
 		 stringatmp += controllo_stringa(a);
 		 	
 		  //estraggo secondi
-		 dat = Fstl.Second;
-		 dat = System.Convert.ToInt32(dat.ToString());
+		 dat = dataOra.Second;
 		 a = dat.ToString("X");
 		 stringatmp += controllo_stringa(a);
 		 	
