@@ -387,12 +387,12 @@ namespace SolveLia
 		private void AssegnaIndirizzo()
 		{
 			int Xchannel = Conv_Hex_to_Dec(ChannelInstr);
-			int Xcomboindex;
+			int Xnewchannel;
 
 			// Convert.ToInt16 throws if the combo text is not a number, for example after the user
 			// types into it. The listed values 1 to 250 all fit.
-			Xcomboindex = Convert.ToInt16(comboBox_Channel.Text);
-			if (Xchannel != Xcomboindex) // evita il cambio di canale all'interno della stesso canale
+			Xnewchannel = Convert.ToInt16(comboBox_Channel.Text);
+			if (Xchannel != Xnewchannel) // evita il cambio di canale all'interno della stesso canale
 			{
 				// If the chosen address equals the current one, nothing is queued and the button
 				// and form stay enabled.
@@ -407,7 +407,7 @@ namespace SolveLia
 				// globals.SetupChannel_Hex before the flags are raised.
 				old_address = Xchannel; // vecchio canale
 				// "X2" pads to two upper-case digits, so 5 becomes "05" and 250 becomes "FA".
-				globals.SetupChannel_Hex = Xcomboindex.ToString("X2");
+				globals.SetupChannel_Hex = Xnewchannel.ToString("X2");
 				//
 				// Invia la richiesta di cambio indirizzo al canale
 				//

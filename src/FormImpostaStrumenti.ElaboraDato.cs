@@ -987,8 +987,8 @@ namespace SolveLia
                 case "RX":
                     DatoRicevuto = DatoRicevuto.Substring(1).Trim();
                     char[] C6 = {'/'};
-                    string[] DataTem6 = DatoRicevuto.Split(C6);
-                    if (DataTem6[1].Contains("2"))
+                    string[] DataTemp6 = DatoRicevuto.Split(C6);
+                    if (DataTemp6[1].Contains("2"))
                     {
                         radioButton1.Checked = true;
                         radioButton2.Checked = false;
