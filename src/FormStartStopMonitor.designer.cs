@@ -601,7 +601,7 @@ namespace SolveLia
                     catch { };
                 }
                 endAllChildForm();
-                globals.fg_check = (int)1;
+                globals.fg_check = 1;
                 e.Cancel = false;
             }
 
@@ -889,7 +889,7 @@ namespace SolveLia
         /// <param name="e"></param>
         private void StartToolStripButton_Click(object sender, EventArgs e)
         {
-            globals.ripartiMonitor = (int)-1;
+            globals.ripartiMonitor = -1;
             SalvataggioFile(1);
         }
 
@@ -979,9 +979,9 @@ namespace SolveLia
             ExitToolStripButton.Enabled = false;
 
             //Init semaforo scanner
-            fg_semaforo_scanner = (int)0;
+            fg_semaforo_scanner = 0;
             //Invio richiesta
-            IndiceCorrente = (int)0;
+            IndiceCorrente = 0;
             InviaRichiestaDato();
 
             //Setto Flag ContatoreTimer1
@@ -1195,7 +1195,7 @@ namespace SolveLia
         {
             AggiornaRecord(DatoRicevuto, DatoSpedito);
             DatoRicevuto = "";
-            fg_semaforo_scanner = (int)1;
+            fg_semaforo_scanner = 1;
         }
 
         /// <summary>
@@ -1259,7 +1259,7 @@ namespace SolveLia
                     str_diagnostica = "dato ricevuto";
                     System.Diagnostics.Debug.Print("Retry: " + Retry + " Contatore: " + ContatoreTimer1.ToString() + "  Stato : " + fg_semaforo_scanner + " = " + str_diagnostica);
 
-                    fg_semaforo_scanner = (int)4;
+                    fg_semaforo_scanner = 4;
                     //
                     //Aggiorna record della form corrente
                     //
@@ -1387,12 +1387,12 @@ namespace SolveLia
                             if (ContatoreTimer1 >= globals.FrequenzaMonitor)
                             {
                                 ContatoreTimer1 = 0;
-                                fg_semaforo_scanner = (int)0;
+                                fg_semaforo_scanner = 0;
                                 InviaRichiestaDato();
                             }
                             else
                             {
-                                fg_semaforo_scanner = (int)3;
+                                fg_semaforo_scanner = 3;
                                 return;
                             }
 
@@ -1400,7 +1400,7 @@ namespace SolveLia
                         }
                         else
                         {
-                            fg_semaforo_scanner = (int)0;
+                            fg_semaforo_scanner = 0;
                             InviaRichiestaDato();
                         }
 
@@ -1409,7 +1409,7 @@ namespace SolveLia
                     {
                         //Timeout Seriale
                         System.Diagnostics.Debug.Print("Primo timeout: ripeto la richiesta");
-                        fg_semaforo_scanner = (int)0;
+                        fg_semaforo_scanner = 0;
                         InviaRichiestaDato();
 
                     }
@@ -1423,12 +1423,12 @@ namespace SolveLia
                     if (ContatoreTimer1 >= globals.FrequenzaMonitor)
                     {
                         ContatoreTimer1 = 0;
-                        fg_semaforo_scanner = (int)0;
+                        fg_semaforo_scanner = 0;
                         InviaRichiestaDato();
                     }
                     else
                     {
-                        fg_semaforo_scanner = (int)3;
+                        fg_semaforo_scanner = 3;
                         return;
                     }
 
@@ -1439,7 +1439,7 @@ namespace SolveLia
                     //
                     //Ritorno in attesa di dati
                     //
-                    fg_semaforo_scanner = (int)2;
+                    fg_semaforo_scanner = 2;
                     return;
             }
             str_diagnostica = "dato non pronto";
@@ -1464,12 +1464,12 @@ namespace SolveLia
                     if (ContatoreTimer1 >= globals.FrequenzaMonitor)
                     {
                         ContatoreTimer1 = 0;
-                        fg_semaforo_scanner = (int)0;
+                        fg_semaforo_scanner = 0;
                         InviaRichiestaDato();
                     }
                     else
                     {
-                        fg_semaforo_scanner = (int)3;
+                        fg_semaforo_scanner = 3;
                         return;
                     }
                 }
