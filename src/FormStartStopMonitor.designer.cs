@@ -471,9 +471,9 @@ namespace SolveLia
         #endregion
 
         //Dichiarazione TABELLE Monitor
-        private DataTable[] dt = new DataTable[251];
+        private DataTable[] dt = new DataTable[globals.MAX_CHANNEL + 1];
         // Contatore per indice record
-        private double[] RecordCounter = new double[251];
+        private double[] RecordCounter = new double[globals.MAX_CHANNEL + 1];
         // Variabile di diagnostica
         private string str_diagnostica;
         // flag di Monitor
@@ -644,7 +644,7 @@ namespace SolveLia
             int R = 1;
             int index = 0;
             globals.IndiceRecord = 0;
-            while (R <= 250)
+            while (R <= globals.MAX_CHANNEL)
             {
                 globals.NuovoCampione[R] = false;
 
@@ -967,7 +967,7 @@ namespace SolveLia
             // Schermo a pieno schermo
             this.WindowState = FormWindowState.Maximized;
             //Pulisci stringhe Sotto Cartelle Monitor
-            globals.path_dispositivo = new string[251];
+            globals.path_dispositivo = new string[globals.MAX_CHANNEL + 1];
 
             // Ricerca dispostivi abilitati (Flag DinSelect)
             RicercaDispositivi();
