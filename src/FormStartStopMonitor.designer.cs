@@ -800,8 +800,7 @@ namespace SolveLia
 
         private int Conv_Hex_to_Dec(string hexValue)
         {
-            int decValue = int.Parse(hexValue, System.Globalization.NumberStyles.HexNumber);
-            return decValue;
+            return int.Parse(hexValue, System.Globalization.NumberStyles.HexNumber);
 
         }
 
@@ -1051,8 +1050,7 @@ namespace SolveLia
 
         private void ConfiguraSeriale()
         {
-            string DirectoryIni = globals.DirectoryIni;
-            string s = System.IO.File.ReadAllText(DirectoryIni + "SerialConn.txt", System.Text.Encoding.UTF8);
+            string s = System.IO.File.ReadAllText(globals.DirectoryIni + "SerialConn.txt", System.Text.Encoding.UTF8);
             string[] parset = s.Split(new char[] { ';' });
             parset[0] = parset[0].Trim();
             parset[1] = parset[1].Trim();
