@@ -1212,13 +1212,13 @@ namespace SolveLia
                     serialPort1.Open();
 
                 Dato = "A" + indice + "ZK1" + "\r";
-                string sss = serialPort1.ReadExisting();
-                if (sss != "")
+                string residuo = serialPort1.ReadExisting();
+                if (residuo != "")
                 {
                     string LogRead = System.DateTime.Now.ToString();
                     LogRead += "   ";
                     LogRead += "serialPort1.ReadExisting: ";
-                    LogRead += sss;
+                    LogRead += residuo;
                     LogRead += "\n";
 
                     System.IO.File.AppendAllText(globals.path_dispositivo[canale] + "\\logEventi.txt", LogRead);
