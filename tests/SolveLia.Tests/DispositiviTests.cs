@@ -79,7 +79,7 @@ namespace SolveLia.Tests
                         Ui.Chiama(finestra, "BassaVelocitaToolStripMenuItem_Click", null, EventArgs.Empty);
 
                         // Instrument 4 now answers at 9600; 5 was not addressed and still does not.
-                        globals.DispositiviDaCercare = new bool[251];
+                        globals.DispositiviDaCercare = new bool[globals.MAX_CHANNEL + 1];
                         globals.DispositiviDaCercare[4] = globals.DispositiviDaCercare[5] = true;
                         using (FormDiscovery ricerca = new FormDiscovery()) ricerca.ShowDialog();
                         Assert.True(globals.InfoInstrument[4].InstrPresent);
