@@ -231,7 +231,7 @@ namespace SolveLia
             this.setupFreqButton.Text = "SETUP FREQ.";
             this.setupFreqButton.TextAlign = System.Drawing.ContentAlignment.BottomCenter;
             this.setupFreqButton.TextImageRelation = System.Windows.Forms.TextImageRelation.Overlay;
-            this.setupFreqButton.Click += new System.EventHandler(this.SaveToolStripButton_Click);
+            this.setupFreqButton.Click += new System.EventHandler(this.setupFreqButton_Click);
             // 
             // ExitToolStripButton
             // 
@@ -624,7 +624,7 @@ namespace SolveLia
         /// </summary>
         /// <param name="sender"></param>
         /// <param name="e"></param>
-        private void SaveToolStripButton_Click(object sender, EventArgs e)
+        private void setupFreqButton_Click(object sender, EventArgs e)
         {
             globals.MonitorDaMdiParent1 = false;
             FormSelectFreqMonitor form1 = new FormSelectFreqMonitor();
@@ -806,7 +806,6 @@ namespace SolveLia
 
         private void CreaFiles(int canale)
         {
-            string indice_hex = canale.ToString("X2");
             string indice_dec = canale.ToString("D3");
             // PathFile dell'intero monitor
             globals.path_dispositivo[canale] = pathFile + "\\Monitor" + indice_dec;

@@ -73,7 +73,7 @@ namespace SolveLia.Tests
                             Ui.Messaggi(DialogResult.Yes, () => Ui.Chiama(monitor, "StopToolStripButton_Click", null, EventArgs.Empty)));
 
                         // SETUP FREQ. opens the settings inside the monitor: OK only stores them.
-                        Ui.Chiama(monitor, "SaveToolStripButton_Click", null, EventArgs.Empty);
+                        Ui.Chiama(monitor, "setupFreqButton_Click", null, EventArgs.Empty);
                         FormSelectFreqMonitor impostazioni = monitor.MdiChildren.OfType<FormSelectFreqMonitor>().Single();
                         Spunta(impostazioni, false, true);
                         Ui.Chiama(impostazioni, "buttonOK_Click", null, EventArgs.Empty);
