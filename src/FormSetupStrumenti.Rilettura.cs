@@ -614,10 +614,10 @@ namespace SolveLia
                 {
                     // Both thresholds take the RH range. Values are pulled inside the new limits
                     // before the chart is redrawn, so the chart never uses an out-of-range value.
-                    numericUpDown_RL1_1.Minimum = (decimal)RH_MIN;
-                    numericUpDown_RL1_1.Maximum = (decimal)RH_MAX;
-                    numericUpDown_RL1_2.Minimum = (decimal)RH_MIN;
-                    numericUpDown_RL1_2.Maximum = (decimal)RH_MAX;
+                    numericUpDown_RL1_1.Minimum = RH_MIN;
+                    numericUpDown_RL1_1.Maximum = RH_MAX;
+                    numericUpDown_RL1_2.Minimum = RH_MIN;
+                    numericUpDown_RL1_2.Maximum = RH_MAX;
                     if (numericUpDown_RL1_1.Value > numericUpDown_RL1_1.Maximum) numericUpDown_RL1_1.Value = numericUpDown_RL1_1.Maximum;
                     if (numericUpDown_RL1_1.Value < numericUpDown_RL1_1.Minimum) numericUpDown_RL1_1.Value = numericUpDown_RL1_1.Minimum;
                     if (numericUpDown_RL1_2.Value > numericUpDown_RL1_2.Maximum) numericUpDown_RL1_2.Value = numericUpDown_RL1_2.Maximum;
@@ -635,10 +635,10 @@ namespace SolveLia
                 if (radioButton_RL1_3.Checked)
                 {
                     // Same pattern as RH, using the AH limits.
-                    numericUpDown_RL1_1.Minimum = (decimal)AH_MIN;
-                    numericUpDown_RL1_1.Maximum = (decimal)AH_MAX;
-                    numericUpDown_RL1_2.Minimum = (decimal)AH_MIN;
-                    numericUpDown_RL1_2.Maximum = (decimal)AH_MAX;
+                    numericUpDown_RL1_1.Minimum = AH_MIN;
+                    numericUpDown_RL1_1.Maximum = AH_MAX;
+                    numericUpDown_RL1_2.Minimum = AH_MIN;
+                    numericUpDown_RL1_2.Maximum = AH_MAX;
                     if (numericUpDown_RL1_1.Value > numericUpDown_RL1_1.Maximum) numericUpDown_RL1_1.Value = numericUpDown_RL1_1.Maximum;
                     if (numericUpDown_RL1_1.Value < numericUpDown_RL1_1.Minimum) numericUpDown_RL1_1.Value = numericUpDown_RL1_1.Minimum;
                     if (numericUpDown_RL1_2.Value > numericUpDown_RL1_2.Maximum) numericUpDown_RL1_2.Value = numericUpDown_RL1_2.Maximum;
@@ -656,10 +656,10 @@ namespace SolveLia
                 if (radioButton_RL1_4.Checked)
                 {
                     // Same pattern as RH, using the MR limits.
-                    numericUpDown_RL1_1.Minimum = (decimal)MR_MIN;
-                    numericUpDown_RL1_1.Maximum = (decimal)MR_MAX;
-                    numericUpDown_RL1_2.Minimum = (decimal)MR_MIN;
-                    numericUpDown_RL1_2.Maximum = (decimal)MR_MAX;
+                    numericUpDown_RL1_1.Minimum = MR_MIN;
+                    numericUpDown_RL1_1.Maximum = MR_MAX;
+                    numericUpDown_RL1_2.Minimum = MR_MIN;
+                    numericUpDown_RL1_2.Maximum = MR_MAX;
                     if (numericUpDown_RL1_1.Value > numericUpDown_RL1_1.Maximum) numericUpDown_RL1_1.Value = numericUpDown_RL1_1.Maximum;
                     if (numericUpDown_RL1_1.Value < numericUpDown_RL1_1.Minimum) numericUpDown_RL1_1.Value = numericUpDown_RL1_1.Minimum;
                     if (numericUpDown_RL1_2.Value > numericUpDown_RL1_2.Maximum) numericUpDown_RL1_2.Value = numericUpDown_RL1_2.Maximum;
@@ -677,10 +677,10 @@ namespace SolveLia
                 if (radioButton_RL1_5.Checked)
                 {
                     // Same pattern as RH, using the TD limits.
-                    numericUpDown_RL1_1.Minimum = (decimal)TD_MIN;
-                    numericUpDown_RL1_1.Maximum = (decimal)TD_MAX;
-                    numericUpDown_RL1_2.Minimum = (decimal)TD_MIN;
-                    numericUpDown_RL1_2.Maximum = (decimal)TD_MAX;
+                    numericUpDown_RL1_1.Minimum = TD_MIN;
+                    numericUpDown_RL1_1.Maximum = TD_MAX;
+                    numericUpDown_RL1_2.Minimum = TD_MIN;
+                    numericUpDown_RL1_2.Maximum = TD_MAX;
                     if (numericUpDown_RL1_1.Value > numericUpDown_RL1_1.Maximum) numericUpDown_RL1_1.Value = numericUpDown_RL1_1.Maximum;
                     if (numericUpDown_RL1_1.Value < numericUpDown_RL1_1.Minimum) numericUpDown_RL1_1.Value = numericUpDown_RL1_1.Minimum;
                     if (numericUpDown_RL1_2.Value > numericUpDown_RL1_2.Maximum) numericUpDown_RL1_2.Value = numericUpDown_RL1_2.Maximum;
@@ -699,10 +699,10 @@ namespace SolveLia
                 if (radioButton_RL1_6.Checked)
                 {
                     // Same pattern as RH, using the T limits.
-                    numericUpDown_RL1_1.Minimum = (decimal)T_MIN;
-                    numericUpDown_RL1_1.Maximum = (decimal)T_MAX;
-                    numericUpDown_RL1_2.Minimum = (decimal)T_MIN;
-                    numericUpDown_RL1_2.Maximum = (decimal)T_MAX;
+                    numericUpDown_RL1_1.Minimum = T_MIN;
+                    numericUpDown_RL1_1.Maximum = T_MAX;
+                    numericUpDown_RL1_2.Minimum = T_MIN;
+                    numericUpDown_RL1_2.Maximum = T_MAX;
                     if (numericUpDown_RL1_1.Value > numericUpDown_RL1_1.Maximum) numericUpDown_RL1_1.Value = numericUpDown_RL1_1.Maximum;
                     if (numericUpDown_RL1_1.Value < numericUpDown_RL1_1.Minimum) numericUpDown_RL1_1.Value = numericUpDown_RL1_1.Minimum;
                     if (numericUpDown_RL1_2.Value > numericUpDown_RL1_2.Maximum) numericUpDown_RL1_2.Value = numericUpDown_RL1_2.Maximum;

@@ -446,10 +446,10 @@ namespace SolveLia
 				if (radioButton_RL2_2.Checked) {	// % rh
 					// Minimum is set before Maximum on both boxes. The values are then pulled into
 					// the new range before the chart is rebuilt for the new quantity.
-					numericUpDown_RL2_1.Minimum = (decimal)RH_MIN;
-					numericUpDown_RL2_1.Maximum = (decimal)RH_MAX;
-					numericUpDown_RL2_2.Minimum = (decimal)RH_MIN;
-					numericUpDown_RL2_2.Maximum = (decimal)RH_MAX;
+					numericUpDown_RL2_1.Minimum = RH_MIN;
+					numericUpDown_RL2_1.Maximum = RH_MAX;
+					numericUpDown_RL2_2.Minimum = RH_MIN;
+					numericUpDown_RL2_2.Maximum = RH_MAX;
 					if (numericUpDown_RL2_1.Value > numericUpDown_RL2_1.Maximum) numericUpDown_RL2_1.Value = numericUpDown_RL2_1.Maximum;
 					if (numericUpDown_RL2_1.Value < numericUpDown_RL2_1.Minimum) numericUpDown_RL2_1.Value = numericUpDown_RL2_1.Minimum;
 					if (numericUpDown_RL2_2.Value > numericUpDown_RL2_2.Maximum) numericUpDown_RL2_2.Value = numericUpDown_RL2_2.Maximum;
@@ -465,10 +465,10 @@ namespace SolveLia
 			if (!LoadForm) {
 				VariazioneParametriRL2 = true;
 				if (radioButton_RL2_3.Checked) {	// assolute humidity
-					numericUpDown_RL2_1.Minimum = (decimal)AH_MIN;
-					numericUpDown_RL2_1.Maximum = (decimal)AH_MAX;
-					numericUpDown_RL2_2.Minimum = (decimal)AH_MIN;
-					numericUpDown_RL2_2.Maximum = (decimal)AH_MAX;
+					numericUpDown_RL2_1.Minimum = AH_MIN;
+					numericUpDown_RL2_1.Maximum = AH_MAX;
+					numericUpDown_RL2_2.Minimum = AH_MIN;
+					numericUpDown_RL2_2.Maximum = AH_MAX;
 					if (numericUpDown_RL2_1.Value > numericUpDown_RL2_1.Maximum) numericUpDown_RL2_1.Value = numericUpDown_RL2_1.Maximum;
 					if (numericUpDown_RL2_1.Value < numericUpDown_RL2_1.Minimum) numericUpDown_RL2_1.Value = numericUpDown_RL2_1.Minimum;
 					if (numericUpDown_RL2_2.Value > numericUpDown_RL2_2.Maximum) numericUpDown_RL2_2.Value = numericUpDown_RL2_2.Maximum;
@@ -484,10 +484,10 @@ namespace SolveLia
 			if (!LoadForm) {
 				VariazioneParametriRL2 = true;
 				if (radioButton_RL2_4.Checked) {
-					numericUpDown_RL2_1.Minimum = (decimal)MR_MIN;
-					numericUpDown_RL2_1.Maximum = (decimal)MR_MAX;
-					numericUpDown_RL2_2.Minimum = (decimal)MR_MIN;
-					numericUpDown_RL2_2.Maximum = (decimal)MR_MAX;
+					numericUpDown_RL2_1.Minimum = MR_MIN;
+					numericUpDown_RL2_1.Maximum = MR_MAX;
+					numericUpDown_RL2_2.Minimum = MR_MIN;
+					numericUpDown_RL2_2.Maximum = MR_MAX;
 					if (numericUpDown_RL2_1.Value > numericUpDown_RL2_1.Maximum) numericUpDown_RL2_1.Value = numericUpDown_RL2_1.Maximum;
 					if (numericUpDown_RL2_1.Value < numericUpDown_RL2_1.Minimum) numericUpDown_RL2_1.Value = numericUpDown_RL2_1.Minimum;
 					if (numericUpDown_RL2_2.Value > numericUpDown_RL2_2.Maximum) numericUpDown_RL2_2.Value = numericUpDown_RL2_2.Maximum;
@@ -503,10 +503,10 @@ namespace SolveLia
 			if (!LoadForm) {
 				VariazioneParametriRL2 = true;
 				if (radioButton_RL2_5.Checked) {
-					numericUpDown_RL2_1.Minimum = (decimal)TD_MIN;
-					numericUpDown_RL2_1.Maximum = (decimal)TD_MAX;
-					numericUpDown_RL2_2.Minimum = (decimal)TD_MIN;
-					numericUpDown_RL2_2.Maximum = (decimal)TD_MAX;
+					numericUpDown_RL2_1.Minimum = TD_MIN;
+					numericUpDown_RL2_1.Maximum = TD_MAX;
+					numericUpDown_RL2_2.Minimum = TD_MIN;
+					numericUpDown_RL2_2.Maximum = TD_MAX;
 					if (numericUpDown_RL2_1.Value > numericUpDown_RL2_1.Maximum) numericUpDown_RL2_1.Value = numericUpDown_RL2_1.Maximum;
 					if (numericUpDown_RL2_1.Value < numericUpDown_RL2_1.Minimum) numericUpDown_RL2_1.Value = numericUpDown_RL2_1.Minimum;
 					if (numericUpDown_RL2_2.Value > numericUpDown_RL2_2.Maximum) numericUpDown_RL2_2.Value = numericUpDown_RL2_2.Maximum;
@@ -522,10 +522,10 @@ namespace SolveLia
 			if (!LoadForm) {
 				VariazioneParametriRL2 = true;
 				if (radioButton_RL2_6.Checked) {
-					numericUpDown_RL2_1.Minimum = (decimal)T_MIN;
-					numericUpDown_RL2_1.Maximum = (decimal)T_MAX;
-					numericUpDown_RL2_2.Minimum = (decimal)T_MIN;
-					numericUpDown_RL2_2.Maximum = (decimal)T_MAX;
+					numericUpDown_RL2_1.Minimum = T_MIN;
+					numericUpDown_RL2_1.Maximum = T_MAX;
+					numericUpDown_RL2_2.Minimum = T_MIN;
+					numericUpDown_RL2_2.Maximum = T_MAX;
 					if (numericUpDown_RL2_1.Value > numericUpDown_RL2_1.Maximum) numericUpDown_RL2_1.Value = numericUpDown_RL2_1.Maximum;
 					if (numericUpDown_RL2_1.Value < numericUpDown_RL2_1.Minimum) numericUpDown_RL2_1.Value = numericUpDown_RL2_1.Minimum;
 					if (numericUpDown_RL2_2.Value > numericUpDown_RL2_2.Maximum) numericUpDown_RL2_2.Value = numericUpDown_RL2_2.Maximum;
