@@ -29,8 +29,8 @@ namespace SolveLia
 				// The measured quantity goes out before the user-calibration command. All later
 				// writes follow that command. Every command is "A", then the channel, then the
 				// command, then CR LF.
-				string risposta = InviaDato("A" + ChannelInstr + "ZWB" + rele1_mis_assoc_copy.ToString() + "\r\n", "&");
-				risposta = InviaDato("A" + ChannelInstr + "ZYU\r\n", "&USER CAL MODE ON");
+				InviaDato("A" + ChannelInstr + "ZWB" + rele1_mis_assoc_copy.ToString() + "\r\n", "&");
+				InviaDato("A" + ChannelInstr + "ZYU\r\n", "&USER CAL MODE ON");
 
 				// The stored mask is the starting point, so bits 4-7 pass through untouched. Each
 				// branch below sets or clears one bit: RL1_10 is 0x01, RL1_8 is 0x02, RL1_12 is
@@ -61,7 +61,7 @@ namespace SolveLia
 				// Uppercase hex with no padding, so 0x0B goes out as "B" and 0xF6 as "F6".
 				s1 = mask.ToString("X");
 				string strcommand = "A" + ChannelInstr + "ZWC" + s1 + "\r\n";
-				risposta = InviaDato(strcommand, "&");
+				InviaDato(strcommand, "&");
 	
 				r1_act_above = Convert.ToDouble(numericUpDown_RL1_1.Text);
 				// The instrument gets the value times ten. For example 25.5 in the box goes out as
@@ -69,17 +69,17 @@ namespace SolveLia
 				// culture.
 				s1 = Convert.ToString(r1_act_above * 10.0);
 				strcommand = "A" + ChannelInstr + "ZWD" + s1 + "\r\n";
-				risposta = InviaDato(strcommand, "&");
+				InviaDato(strcommand, "&");
 				
 				r1_act_below = Convert.ToDouble(numericUpDown_RL1_2.Text);
 				s1 = Convert.ToString(r1_act_below * 10.0);
 				strcommand = "A" + ChannelInstr + "ZWE" + s1 + "\r\n";
-				risposta = InviaDato(strcommand, "&");
+				InviaDato(strcommand, "&");
 				
 				r1_hyst = Convert.ToDouble(numericUpDown_RL1_3.Text);
 				s1 = Convert.ToString(r1_hyst * 10.0);
 				strcommand = "A" + ChannelInstr + "ZWF" + s1 + "\r\n";
-				risposta = InviaDato(strcommand, "&");
+				InviaDato(strcommand, "&");
 	
 				// Reading back after the writes makes the form show what the instrument actually
 				// holds.
@@ -124,8 +124,8 @@ namespace SolveLia
 			else if (radioButton_RL2_7.Checked) rele2_mis_assoc_copy = 9;
 
 			try {
-				string risposta = InviaDato("A" + ChannelInstr + "ZWG" + rele2_mis_assoc_copy.ToString() + "\r\n", "&");
-				risposta = InviaDato("A" + ChannelInstr + "ZYU\r\n", "&USER CAL MODE ON");
+				InviaDato("A" + ChannelInstr + "ZWG" + rele2_mis_assoc_copy.ToString() + "\r\n", "&");
+				InviaDato("A" + ChannelInstr + "ZYU\r\n", "&USER CAL MODE ON");
 
 				byte mask = Convert.ToByte(r2_opmode_mask);
 				if (radioButton_RL2_8.Checked)
@@ -151,22 +151,22 @@ namespace SolveLia
 				string s1 = "";
 				s1 = mask.ToString("X");
 				string strcommand = "A" + ChannelInstr + "ZWH" + s1 + "\r\n";
-				risposta = InviaDato(strcommand, "&");
+				InviaDato(strcommand, "&");
 	
 				r2_act_above = Convert.ToDouble(numericUpDown_RL2_1.Text);
 				s1 = Convert.ToString(r2_act_above * 10.0);
 				strcommand = "A" + ChannelInstr + "ZWI" + s1 + "\r\n";
-				risposta = InviaDato(strcommand, "&");
+				InviaDato(strcommand, "&");
 				
 				r2_act_below = Convert.ToDouble(numericUpDown_RL2_2.Text);
 				s1 = Convert.ToString(r2_act_below * 10.0);
 				strcommand = "A" + ChannelInstr + "ZWJ" + s1 + "\r\n";
-				risposta = InviaDato(strcommand, "&");
+				InviaDato(strcommand, "&");
 				
 				r2_hyst = Convert.ToDouble(numericUpDown_RL2_3.Text);
 				s1 = Convert.ToString(r2_hyst * 10.0);
 				strcommand = "A" + ChannelInstr + "ZWK" + s1 + "\r\n";
-				risposta = InviaDato(strcommand, "&");
+				InviaDato(strcommand, "&");
 	
 				Rilettura_Strumento();
 	
@@ -228,7 +228,7 @@ namespace SolveLia
 				button_RL3_2.Refresh();
 				// Relay 3 has no measured-quantity write, so the user-calibration command is the
 				// first one sent.
-				string risposta = InviaDato("A" + ChannelInstr + "ZYU\r\n", "&USER CAL MODE ON");
+				InviaDato("A" + ChannelInstr + "ZYU\r\n", "&USER CAL MODE ON");
 	
 				// Start from the stored mode byte so bits 1 and 5, which no control here touches,
 				// go back to the instrument unchanged. Bits 7-6 hold the mode picked by the radio
@@ -289,13 +289,13 @@ namespace SolveLia
 				// 0x3F = 0x22, then | 0xC0 = 0xE2, | 0x01 = 0xE3 and | 0x10 = 0xF3, sent as "F3".
 				string s1 = mask.ToString("X");
 				string strcommand = "A" + ChannelInstr + "ZWL" + s1 + "\r\n";
-				risposta = InviaDato(strcommand, "&");
+				InviaDato(strcommand, "&");
 	
 				// The text must be a whole number that fits an Int16. Otherwise the conversion
 				// throws and ZWM is not sent. The instrument is read back after this value.
 				s1 = Conv_Dec_to_Hex(Convert.ToInt16(numericUpDown_RL3_1.Text));
 				strcommand = "A" + ChannelInstr + "ZWM" + s1 + "\r\n";
-				risposta = InviaDato(strcommand, "&");
+				InviaDato(strcommand, "&");
 	
 				Rilettura_Strumento();
 				MessageBox.Show(globals.StringaTesto[43], globals.StringaTesto[45], MessageBoxButtons.OK, MessageBoxIcon.Information);
@@ -333,18 +333,18 @@ namespace SolveLia
 				button_OUT_4.Refresh();
 				// The button is disabled only after the sources are read. An exception before this
 				// point still reaches the re-enable lines below.
-				string risposta = InviaDato("A" + ChannelInstr + "ZYU\r\n", "&USER CAL MODE ON");
+				InviaDato("A" + ChannelInstr + "ZYU\r\n", "&USER CAL MODE ON");
 		
 				double nn;
-				risposta = InviaDato("A" + ChannelInstr + "ZWN000" + ch + "\r\n", "&");
+				InviaDato("A" + ChannelInstr + "ZWN000" + ch + "\r\n", "&");
 				nn = Convert.ToDouble(numericUpDown_OUT_1.Text);
 				// ch is reused here for the scaled value. It must be reset to "" before the next
 				// source is picked.
 				ch = Convert.ToString(nn * 10.0);
-				risposta = InviaDato("A" + ChannelInstr + "ZWO" + ch + "\r\n", "&");
+				InviaDato("A" + ChannelInstr + "ZWO" + ch + "\r\n", "&");
 				nn = Convert.ToDouble(numericUpDown_OUT_2.Text);
 				ch = Convert.ToString(nn * 10.0);
-				risposta = InviaDato("A" + ChannelInstr + "ZWP" + ch + "\r\n", "&");
+				InviaDato("A" + ChannelInstr + "ZWP" + ch + "\r\n", "&");
 	
 				ch = "";
 				if (radioButton_OUT_6.Checked) ch = "1";
@@ -353,13 +353,13 @@ namespace SolveLia
 				else if (radioButton_OUT_9.Checked) ch = "4";
 				else if (radioButton_OUT_10.Checked) ch = "5";
 				
-				risposta = InviaDato("A" + ChannelInstr + "ZWQ000" + ch + "\r\n", "&");
+				InviaDato("A" + ChannelInstr + "ZWQ000" + ch + "\r\n", "&");
 				nn = Convert.ToDouble(numericUpDown_OUT_3.Text);
 				ch = Convert.ToString(nn * 10.0);
-				risposta = InviaDato("A" + ChannelInstr + "ZWR" + ch + "\r\n", "&");
+				InviaDato("A" + ChannelInstr + "ZWR" + ch + "\r\n", "&");
 				nn = Convert.ToDouble(numericUpDown_OUT_4.Text);
 				ch = Convert.ToString(nn * 10.0);
-				risposta = InviaDato("A" + ChannelInstr + "ZWS" + ch + "\r\n", "&");
+				InviaDato("A" + ChannelInstr + "ZWS" + ch + "\r\n", "&");
 	
 				ch = "";
 				if (radioButton_OUT_11.Checked) ch = "1";
@@ -368,20 +368,20 @@ namespace SolveLia
 				else if (radioButton_OUT_14.Checked) ch = "4";
 				else if (radioButton_OUT_15.Checked) ch = "5";
 				
-				risposta = InviaDato("A" + ChannelInstr + "ZWT000" + ch + "\r\n", "&");
+				InviaDato("A" + ChannelInstr + "ZWT000" + ch + "\r\n", "&");
 				nn = Convert.ToDouble(numericUpDown_OUT_5.Text);
 				ch = Convert.ToString(nn * 10.0);
-				risposta = InviaDato("A" + ChannelInstr + "ZWU" + ch + "\r\n", "&");
+				InviaDato("A" + ChannelInstr + "ZWU" + ch + "\r\n", "&");
 				nn = Convert.ToDouble(numericUpDown_OUT_6.Text);
 				ch = Convert.ToString(nn * 10.0);
-				risposta = InviaDato("A" + ChannelInstr + "ZWV" + ch + "\r\n", "&");
+				InviaDato("A" + ChannelInstr + "ZWV" + ch + "\r\n", "&");
 	
 				// A checked radioButton1 sends ZWX4, and any other state sends ZWX0.
 				if (radioButton1.Checked) {
-					risposta = InviaDato("A" + ChannelInstr + "ZWX4\r\n", "&");
+					InviaDato("A" + ChannelInstr + "ZWX4\r\n", "&");
 				}
 				else {
-					risposta = InviaDato("A" + ChannelInstr + "ZWX0\r\n", "&");
+					InviaDato("A" + ChannelInstr + "ZWX0\r\n", "&");
 				}
 				Rilettura_Strumento();
 				MessageBox.Show(globals.StringaTesto[43], globals.StringaTesto[45], MessageBoxButtons.OK, MessageBoxIcon.Information);
