@@ -174,9 +174,9 @@ namespace SolveLia
 
                 // Every write is preceded by this ZYU command, whose expected reply is "&USER CAL
                 // MODE ON"; the write that follows expects just "&".
-                String Report = InviaDato(String.Concat("A", ChannelInstr, "ZYU\r\n"), "&USER CAL MODE ON");
+                InviaDato(String.Concat("A", ChannelInstr, "ZYU\r\n"), "&USER CAL MODE ON");
 
-                Report = InviaDato(String.Concat("A", ChannelInstr, "ZWY", globals.SetupChannel_Hex, "\r\n"), "&");
+                InviaDato(String.Concat("A", ChannelInstr, "ZWY", globals.SetupChannel_Hex, "\r\n"), "&");
 
                 // Only updated after the ZWY write, so the unlock and the write both go to the old
                 // address. Later commands, including the reread, use the new one.
@@ -249,12 +249,12 @@ namespace SolveLia
             button2.Enabled = false;
             button2.Refresh();
 
-            String Report = InviaDato(String.Concat("A", ChannelInstr, "ZYU\r\n"), "&USER CAL MODE ON");
+            InviaDato(String.Concat("A", ChannelInstr, "ZYU\r\n"), "&USER CAL MODE ON");
 
             String Str1 = textBox1.Text;
 
             // The text box content is sent as typed; an empty box sends an empty identifier.
-            Report = InviaDato(String.Concat("A", ChannelInstr, "ZT2", Str1, "\r\n"), "&");
+            InviaDato(String.Concat("A", ChannelInstr, "ZT2", Str1, "\r\n"), "&");
 
             // Update Driver Table with new UserID
             globals.InfoInstrument[globals.TableCh[globals.Indice]].UserID = Str1;
@@ -279,7 +279,7 @@ namespace SolveLia
             button3.Enabled = false;
             button3.Refresh();
 
-            String Report = InviaDato(String.Concat("A", ChannelInstr, "ZYU\r\n"), "&USER CAL MODE ON");
+            InviaDato(String.Concat("A", ChannelInstr, "ZYU\r\n"), "&USER CAL MODE ON");
 
             String Str1 = comboBox1.Text;
             string cntIntLog;
@@ -300,7 +300,7 @@ namespace SolveLia
                     default: cntIntLog = "0"; break;
                 }
 
-            Report = InviaDato(String.Concat("A", ChannelInstr, "ZWAB", cntIntLog, "\r\n"), "&");
+            InviaDato(String.Concat("A", ChannelInstr, "ZWAB", cntIntLog, "\r\n"), "&");
 
             //Rileggo lo strumento
             Rilettura_Strumento();
