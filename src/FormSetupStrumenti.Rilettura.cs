@@ -24,7 +24,7 @@ namespace SolveLia
                 System.Threading.Thread.Sleep(1000);
                 string stringaRx;
                 /////////////// LETTURA PARAM. DEV
-                stringaRx = InviaDato("A" + this.ChannelInstr + "ZYU\r\n", "&USER CAL MODE ON");
+                InviaDato("A" + this.ChannelInstr + "ZYU\r\n", "&USER CAL MODE ON");
                 stringaRx = InviaDato("A" + this.ChannelInstr + "ZRAB\r", "\r");
                 ///////// RIC. LOG INT
                 stringaRx = stringaRx.Trim();
@@ -461,8 +461,8 @@ namespace SolveLia
                 
                 // ZCQ1 is sent only after the ZXEN exchange returns. If either call throws, the
                 // exception text is shown and the method ends.
-                string stringaRx = InviaDato("A" + this.ChannelInstr + "ZXEN\r", "&FACTORY CAL MODE ON");
-                stringaRx = InviaDato("A" + this.ChannelInstr + "ZCQ1\r", "&");
+                InviaDato("A" + this.ChannelInstr + "ZXEN\r", "&FACTORY CAL MODE ON");
+                InviaDato("A" + this.ChannelInstr + "ZCQ1\r", "&");
             }
             catch (Exception ex)
             {
@@ -566,8 +566,8 @@ namespace SolveLia
                     this.buttonDate.Refresh();
                     // User calibration mode is requested before ZDA, the same as in
                     // Rilettura_Strumento.
-                    string stringaRx = InviaDato("A" + this.ChannelInstr + "ZYU\r\n", "&USER CAL MODE ON");
-                    string stringaUSB0 = InviaDato("A" + ChannelInstr + "ZDA" + FormattazioneOrologio() + "\r\n", "&");
+                    InviaDato("A" + this.ChannelInstr + "ZYU\r\n", "&USER CAL MODE ON");
+                    InviaDato("A" + ChannelInstr + "ZDA" + FormattazioneOrologio() + "\r\n", "&");
                     MessageBox.Show(globals.StringaTesto[206], globals.StringaTesto[207], MessageBoxButtons.OK, MessageBoxIcon.Information);
                 }
                 catch (Exception ex)
