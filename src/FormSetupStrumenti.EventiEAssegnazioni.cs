@@ -170,7 +170,7 @@ namespace SolveLia
 
                 // Two uppercase hex digits, e.g. 10 gives "0A" and 255 gives "FF"; values above
                 // 255 give more digits.
-                globals.SetupChannel_Hex = String.Concat(newchannel_dec.ToString("X2"));
+                globals.SetupChannel_Hex = newchannel_dec.ToString("X2");
 
                 // Every write is preceded by this ZYU command, whose expected reply is "&USER CAL
                 // MODE ON"; the write that follows expects just "&".
