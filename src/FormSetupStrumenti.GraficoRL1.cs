@@ -219,7 +219,7 @@ namespace SolveLia
         {
             // At i=0 the sine is 0 and the cosine is 1, so the value is centro + ampiezza -
             // scostamento, which is 87.5 for the -50 to 150 range.
-            double valore = centro + Math.Sin(i * 0.10471975511965977) * ampiezza + Math.Cos(i * Math.PI / 60.0) * ampiezza;
+            double valore = centro + Math.Sin(i * (Math.PI / 30)) * ampiezza + Math.Cos(i * Math.PI / 60.0) * ampiezza;
             valore -= scostamento;
             return valore;
         }
