@@ -37,22 +37,22 @@ namespace SolveLia
             bool esempio = true;
             if (radioButton_RL1_2.Checked)
             {
-                pane.YAxis.Scale.Min = 0;
-                pane.YAxis.Scale.Max = 100;
+                pane.YAxis.Scale.Min = RH_MIN;
+                pane.YAxis.Scale.Max = RH_MAX;
                 centro = 50;
                 ampiezza = 25;
             }
             else if (radioButton_RL1_3.Checked)
             {
-                pane.YAxis.Scale.Min = 0;
-                pane.YAxis.Scale.Max = 600;
+                pane.YAxis.Scale.Min = AH_MIN;
+                pane.YAxis.Scale.Max = AH_MAX;
                 centro = 300;
                 ampiezza = 150;
             }
             else if (radioButton_RL1_4.Checked)
             {
-                pane.YAxis.Scale.Min = 0;
-                pane.YAxis.Scale.Max = 2000;
+                pane.YAxis.Scale.Min = MR_MIN;
+                pane.YAxis.Scale.Max = MR_MAX;
                 centro = 1000;
                 ampiezza = 500;
             }

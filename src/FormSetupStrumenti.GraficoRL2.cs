@@ -36,8 +36,8 @@ namespace SolveLia
 			double x,y;
 			if(radioButton_RL2_2.Checked)
 			{
-				myPane.YAxis.Scale.Min = 0;
-				myPane.YAxis.Scale.Max = 100;
+				myPane.YAxis.Scale.Min = RH_MIN;
+				myPane.YAxis.Scale.Max = RH_MAX;
 				for(x=0;x<=100;x++)
 				{
 					// The sine and cosine terms each span plus or minus 25, so y stays within 0 to
@@ -50,8 +50,8 @@ namespace SolveLia
 			}
 			else if(radioButton_RL2_3.Checked)
 			{
-				myPane.YAxis.Scale.Min = 0;
-				myPane.YAxis.Scale.Max = 600;
+				myPane.YAxis.Scale.Min = AH_MIN;
+				myPane.YAxis.Scale.Max = AH_MAX;
 				for(x=0;x<=100;x++)
 				{
 					// Each term spans plus or minus 150, which keeps y within 0 to 600.
@@ -61,8 +61,8 @@ namespace SolveLia
 			}
 			else if(radioButton_RL2_4.Checked)
 			{
-				myPane.YAxis.Scale.Min = 0;
-				myPane.YAxis.Scale.Max = 2000;
+				myPane.YAxis.Scale.Min = MR_MIN;
+				myPane.YAxis.Scale.Max = MR_MAX;
 				for(x=0;x<=100;x++)
 				{
 					// Each term spans plus or minus 500, which keeps y within 0 to 2000.
@@ -72,8 +72,8 @@ namespace SolveLia
 			}
 			else if(radioButton_RL2_5.Checked)
 			{
-				myPane.YAxis.Scale.Min = -50;
-				myPane.YAxis.Scale.Max = 150;
+				myPane.YAxis.Scale.Min = TD_MIN;
+				myPane.YAxis.Scale.Max = TD_MAX;
 				for(x=0;x<=100;x++)
 				{
 					// At this point y spans 0 to 150. The shift below moves it to -25 to 125,
@@ -85,8 +85,8 @@ namespace SolveLia
 			}
 			else if(radioButton_RL2_6.Checked)
 			{
-				myPane.YAxis.Scale.Min = -50;
-				myPane.YAxis.Scale.Max = 150;
+				myPane.YAxis.Scale.Min = T_MIN;
+				myPane.YAxis.Scale.Max = T_MAX;
 				for(x=0;x<=100;x++)
 				{
 					y = 75 + Math.Sin(x*(Math.PI/30)) * 37.5 + Math.Cos(x*Math.PI/60) * 37.5;
