@@ -926,14 +926,12 @@ namespace SolveLia
 		private string Conv_Dec_to_Hex(int decValue)
 		{
 			// The output is uppercase with no padding. 26 gives "1A" and 5 gives "5".
-			string hexValue = decValue.ToString("X");
-		   	return hexValue;
+			return decValue.ToString("X");
 		}
 		
 		private int Conv_Hex_to_Dec(string hexValue)
 		{
-		   	int decValue = int.Parse(hexValue, System.Globalization.NumberStyles.HexNumber);
-		   	return decValue;
+		   	return int.Parse(hexValue, System.Globalization.NumberStyles.HexNumber);
 		}
 		
 		/// <summary>
