@@ -407,35 +407,35 @@ namespace SolveLia
                 }
                 else
                 {
-                    string[] ButtonDescrizione;
+                    string[] Descrizione;
                     // The reply must split into at least three fields, and each reply below must
                     // have at least one character before Substring(1).
-                    ButtonDescrizione = stringaRx.Substring(1).Split(';');
+                    Descrizione = stringaRx.Substring(1).Split(';');
 
 
-                    labelPrb.Text = ButtonDescrizione[0];
+                    labelPrb.Text = Descrizione[0];
                     labelPrb.Text += "\n";
-                    labelPrb.Text += ButtonDescrizione[1];
+                    labelPrb.Text += Descrizione[1];
                     labelPrb.Text += "\n";
-                    labelPrb.Text += ButtonDescrizione[2];
+                    labelPrb.Text += Descrizione[2];
                     labelPrb.Text += "\n";
                     stringaRx = InviaDato("A" + this.ChannelInstr + "ZG7\r", "\r");             /// LETTURA NUMERO DI SERIE PROBES
                     labelPrb.Text += stringaRx.Substring(1);
                     labelPrb.Text += "\n";
                     stringaRx = InviaDato("A" + this.ChannelInstr + "ZG8\r", "\r");            /// LETTURA LIMITI PROBES
-                    string[] ButtonDescrizione1;
-                    ButtonDescrizione1 = stringaRx.Substring(1).Split(';');
+                    string[] Descrizione1;
+                    Descrizione1 = stringaRx.Substring(1).Split(';');
                     // Replace swaps every 'F' in field 0 and every 'U' in field 1 for the
                     // localized text, not just a single token.
-                    ButtonDescrizione1[0] = ButtonDescrizione1[0].Replace("F", globals.StringaTesto[18]);
-                    ButtonDescrizione1[1] = ButtonDescrizione1[1].Replace("U", globals.StringaTesto[19]);
-                    labelPrb.Text += ButtonDescrizione1[0];
+                    Descrizione1[0] = Descrizione1[0].Replace("F", globals.StringaTesto[18]);
+                    Descrizione1[1] = Descrizione1[1].Replace("U", globals.StringaTesto[19]);
+                    labelPrb.Text += Descrizione1[0];
                     labelPrb.Text += "\n";
-                    labelPrb.Text += ButtonDescrizione1[1];
+                    labelPrb.Text += Descrizione1[1];
                     /// LETTURA DATA DI CALIBRAZIONE PROBES
                     stringaRx = InviaDato("A" + this.ChannelInstr + "ZGD\r", "\r");             
-                    string[] ButtonDescrizione2;
-                    ButtonDescrizione2 = stringaRx.Substring(1).Split(';');
+                    string[] Descrizione2;
+                    Descrizione2 = stringaRx.Substring(1).Split(';');
                 }
             }
             catch (Exception e)
