@@ -485,44 +485,38 @@ namespace SolveLia
         /// </summary>
         private string FormattazioneOrologio()
         {
-            DateTime temp = dateTimePickerDate.Value;
+            DateTime dataOra = dateTimePickerDate.Value;
             string toReturn = "";
-            string log = System.DateTime.Now.ToString("MM/dd/yy hh:mm:ss");
 
-            int valore = temp.Year;
+            int valore = dataOra.Year;
             // Substring(2) keeps the digits after the first two, so a four-digit year becomes its
             // last two digits.
             valore = Convert.ToInt32(valore.ToString().Substring(2));
-            log = System.Convert.ToString(valore.ToString("X"));
-            toReturn += controllo_stringa(log);
+            string hex = valore.ToString("X");
+            toReturn += controllo_stringa(hex);
 
-            valore = temp.Month;
-            valore = Convert.ToInt32(valore.ToString());
-            log = System.Convert.ToString(valore.ToString("X"));
-            toReturn += controllo_stringa(log);
+            valore = dataOra.Month;
+            hex = valore.ToString("X");
+            toReturn += controllo_stringa(hex);
 
-            valore = temp.Day;
-            valore = Convert.ToInt32(valore.ToString());
-            log = System.Convert.ToString(valore.ToString("X"));
-            toReturn += controllo_stringa(log);
+            valore = dataOra.Day;
+            hex = valore.ToString("X");
+            toReturn += controllo_stringa(hex);
 
             // The time comes from its own picker; only the date fields are taken from
             // dateTimePickerDate.
-            temp = dateTimePickerTime.Value;
-            valore = temp.Hour;
-            valore = Convert.ToInt32(valore.ToString());
-            log = System.Convert.ToString(valore.ToString("X"));
-            toReturn += controllo_stringa(log);
+            dataOra = dateTimePickerTime.Value;
+            valore = dataOra.Hour;
+            hex = valore.ToString("X");
+            toReturn += controllo_stringa(hex);
 
-            valore = temp.Minute;
-            valore = Convert.ToInt32(valore.ToString());
-            log = System.Convert.ToString(valore.ToString("X"));
-            toReturn += controllo_stringa(log);
+            valore = dataOra.Minute;
+            hex = valore.ToString("X");
+            toReturn += controllo_stringa(hex);
 
-            valore = temp.Second;
-            valore = Convert.ToInt32(valore.ToString());
-            log = System.Convert.ToString(valore.ToString("X"));
-            toReturn += controllo_stringa(log);
+            valore = dataOra.Second;
+            hex = valore.ToString("X");
+            toReturn += controllo_stringa(hex);
 
 
             return toReturn;
