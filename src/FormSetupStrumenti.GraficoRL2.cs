@@ -15,7 +15,7 @@ namespace SolveLia
 	public partial class FormSetupStrumenti : System.Windows.Forms.Form
 	{
 #region TIMING
-        #region RL2_%온도 챠트
+        #region RL2_GRAFICO
 		public void CreateChart_2(ZedGraph.ZedGraphControl zgc)
 		{
 			GraphPane myPane = zgc.GraphPane;
